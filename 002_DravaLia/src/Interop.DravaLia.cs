@@ -67,6 +67,24 @@ namespace DravaLia
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         int SetVideoSource([global::System.Runtime.InteropServices.In(), global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Interface)] global::DraviNo.VideoSource VideoSource);
         
+        [global::System.Runtime.InteropServices.DispId(202)]
+        bool ShowFPS
+        {
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        
+        [global::System.Runtime.InteropServices.DispId(203)]
+        bool ShowMagnifier
+        {
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        
         [global::System.Runtime.InteropServices.DispId(204)]
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         int Start();
@@ -131,6 +149,20 @@ namespace DravaLia
     
     [global::System.Runtime.InteropServices.ComVisible(false)]
     public delegate void IBelvonoVideoMonitorEvents_OnActivateEventHandler();
+    
+    /// <summary>
+    /// The managed side of IBelvonoVideoMonitorEvents: the runtime hands OnActivate subscriptions
+    /// to IBelvonoVideoMonitorEvents_EventProvider, which implements this add/remove pair.
+    /// </summary>
+    [global::System.Runtime.InteropServices.ComVisible(false)]
+    [global::System.Runtime.InteropServices.TypeLibType(((short)(16)))]
+    [global::System.Runtime.InteropServices.ComEventInterface(typeof(global::DravaLia.IBelvonoVideoMonitorEvents), typeof(global::DravaLia.IBelvonoVideoMonitorEvents_EventProvider))]
+    public interface IBelvonoVideoMonitorEvents_Event
+    {
+        void add_OnActivate(global::DravaLia.IBelvonoVideoMonitorEvents_OnActivateEventHandler aonactivateeventhandler);
+        
+        void remove_OnActivate(global::DravaLia.IBelvonoVideoMonitorEvents_OnActivateEventHandler aonactivateeventhandler);
+    }
 }
 
 namespace DravaLia
@@ -156,6 +188,24 @@ namespace DravaLia
         [global::System.Runtime.InteropServices.DispId(201)]
         public virtual extern int SetVideoSource([global::System.Runtime.InteropServices.In(), global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Interface)] global::DraviNo.VideoSource VideoSource);
         
+        [global::System.Runtime.InteropServices.DispId(202)]
+        public virtual extern bool ShowFPS
+        {
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        
+        [global::System.Runtime.InteropServices.DispId(203)]
+        public virtual extern bool ShowMagnifier
+        {
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [global::System.Runtime.InteropServices.DispId(204)]
         public virtual extern int Start();
@@ -175,6 +225,12 @@ namespace DravaLia
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [global::System.Runtime.InteropServices.DispId(208)]
         public virtual extern void ReleaseReference();
+        
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void add_OnActivate(global::DravaLia.IBelvonoVideoMonitorEvents_OnActivateEventHandler aonactivateeventhandler);
+        
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void remove_OnActivate(global::DravaLia.IBelvonoVideoMonitorEvents_OnActivateEventHandler aonactivateeventhandler);
     }
 }
 #pragma warning restore 1591

@@ -176,6 +176,23 @@ namespace DraviNo
         [System.Runtime.InteropServices.DispIdAttribute(204)]
         void __StepZoom([System.Runtime.InteropServices.InAttribute()] int ZoomDelta);
 
+        [System.Runtime.InteropServices.DispIdAttribute(205)]
+        int PresetCount
+        {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+        }
+
+        /// <summary>
+        /// Indexed getter: the name of preset Index, from 0 to PresetCount minus one. The names are
+        /// what GotoPreset takes.
+        /// </summary>
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.DispIdAttribute(206)]
+        [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
+        [System.Runtime.CompilerServices.SpecialName()]
+        string get_Presets([System.Runtime.InteropServices.InAttribute()] int Index);
+
         /// <summary>
         /// GotoPreset, SetPreset and ClearPreset identify presets by name, passed as a BSTR. Each
         /// returns an int result from the component.
@@ -499,9 +516,33 @@ namespace DraviNo
     public interface ISiteConnection
     {
 
+        [System.Runtime.InteropServices.DispIdAttribute(201)]
+        VideoSourceManager VideoSourceManager
+        {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
+            get;
+        }
+
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(202)]
         void Disconnect();
+
+        [System.Runtime.InteropServices.DispIdAttribute(203)]
+        AlarmManager AlarmManager
+        {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
+            get;
+        }
+
+        [System.Runtime.InteropServices.DispIdAttribute(204)]
+        PlaybackManager PlaybackManager
+        {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
+            get;
+        }
 
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(205)]
@@ -530,6 +571,13 @@ namespace DraviNo
     [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
     public interface IVideoFrame
     {
+
+        [System.Runtime.InteropServices.DispIdAttribute(201)]
+        VideoFrameType FrameType
+        {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+        }
 
         /// <summary>
         /// Returns a uint whose meaning is defined by the component.

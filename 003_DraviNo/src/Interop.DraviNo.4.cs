@@ -7,6 +7,18 @@ namespace DraviNo
     [ComImport, Guid("B5E1C5D8-638D-441E-A7B7-4D8D78C06F0D"), TypeLibType((short) 0x1040)]
     public interface IVideoSource
     {
+        [DispId(0xc9)]
+        Guid VideoSourceID { [MethodImpl(MethodImplOptions.InternalCall), DispId(0xc9)] get; }
+        /// <summary>
+        /// The camera's name, as the site's camera lists show it.
+        /// </summary>
+        [DispId(0xca)]
+        string DisplayName { [MethodImpl(MethodImplOptions.InternalCall), DispId(0xca)] [return: MarshalAs(UnmanagedType.BStr)] get; }
+        /// <summary>
+        /// Null for a fixed camera.
+        /// </summary>
+        [DispId(0xcb)]
+        CameraPTZControl PTZControl { [MethodImpl(MethodImplOptions.InternalCall), DispId(0xcb)] [return: MarshalAs(UnmanagedType.Interface)] get; }
         /// <summary>
         /// Returns an ID that identifies this monitoring session; pass the same value to
         /// StopVideoMonitoring and EnableVideoMonitoringMetaData.
@@ -85,6 +97,14 @@ namespace DraviNo
     [ComImport, TypeLibType((short) 0x1040), Guid("DB3BF08A-2F98-4539-9B5C-B10B1ECF2497")]
     public interface IVideoSources
     {
+        [DispId(0xc9)]
+        int Count { [MethodImpl(MethodImplOptions.InternalCall), DispId(0xc9)] get; }
+        /// <summary>
+        /// Indexed getter; Index runs from 0 to Count minus one.
+        /// </summary>
+        [DispId(0xca), MethodImpl(MethodImplOptions.InternalCall), SpecialName]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        VideoSource get_VideoSource([In] int Index);
         [DispId(0xcb), MethodImpl(MethodImplOptions.InternalCall), SpecialName]
         [return: MarshalAs(UnmanagedType.Interface)]
         VideoSource get_VideoSourceByID([In] ref Guid VideoSourceID);
@@ -274,8 +294,14 @@ namespace DraviNo
     [ComImport, ClassInterface(ClassInterfaceType.None), Guid("9D858E35-2CAE-42F1-A12E-A0A81D46E83F")]
     public class SiteConnectionClass : ISiteConnection, SiteConnection
     {
+        [DispId(0xc9)]
+        public virtual extern VideoSourceManager VideoSourceManager { [MethodImpl(MethodImplOptions.InternalCall), DispId(0xc9)] [return: MarshalAs(UnmanagedType.Interface)] get; }
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0xca)]
         public virtual extern void Disconnect();
+        [DispId(0xcb)]
+        public virtual extern AlarmManager AlarmManager { [MethodImpl(MethodImplOptions.InternalCall), DispId(0xcb)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+        [DispId(0xcc)]
+        public virtual extern PlaybackManager PlaybackManager { [MethodImpl(MethodImplOptions.InternalCall), DispId(0xcc)] [return: MarshalAs(UnmanagedType.Interface)] get; }
         [DispId(0xcd), MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void Reconnect();
     }
@@ -295,6 +321,8 @@ namespace DraviNo
     [ComImport, ClassInterface(ClassInterfaceType.None), Guid("F5767BA6-E025-45D7-82C2-D79F58758528")]
     public class VideoFrameClass : IVideoFrame, VideoFrame
     {
+        [DispId(0xc9)]
+        public virtual extern VideoFrameType FrameType { [MethodImpl(MethodImplOptions.InternalCall), DispId(0xc9)] get; }
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0xcf)]
         public virtual extern uint SaveToBitmap();
         [MethodImpl(MethodImplOptions.InternalCall), DispId(210)]

@@ -228,6 +228,8 @@ namespace DraviNo {
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(203)]
         public virtual extern void SetEventCallback([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] IAlarmManagerEventCallback Callback, [System.Runtime.InteropServices.In()]  int UserData);
+        
+        public virtual extern event IAlarmManagerEvents_OnEventReceivedEventHandler OnEventReceived;
     }
 
     [System.Runtime.InteropServices.ComImportAttribute()]
@@ -306,6 +308,15 @@ namespace DraviNo {
         [System.Runtime.InteropServices.DispIdAttribute(204)]
         [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         public virtual extern void __StepZoom([System.Runtime.InteropServices.In()]  int ZoomDelta);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(205)]
+        public virtual extern int PresetCount { [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] get; }
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.DispIdAttribute(206)]
+        [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
+        [System.Runtime.CompilerServices.SpecialName()]
+        public virtual extern string get_Presets([System.Runtime.InteropServices.In()]  int Index);
         
         /// <summary>
         /// The preset calls return an int status from native code instead of throwing.
@@ -444,6 +455,12 @@ namespace DraviNo {
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(201)]
         public virtual extern void SendEvent([System.Runtime.InteropServices.In()]  int EventCode, [System.Runtime.InteropServices.In()]  EventTypeEnum2 EventType);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(201)]
+        public virtual extern string DisplayName { [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] get; }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(202)]
+        public virtual extern DetectorLocationType Location { [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] get; }
     }
     
     [System.Runtime.InteropServices.GuidAttribute("584A74AA-F3F2-4442-B96D-19789D964C7C")]

@@ -13,6 +13,15 @@ namespace DraviNo
     [ComImport]
     public class VideoSourceClass : IVideoSource, VideoSource
     {
+        [DispId(201)]
+        public virtual extern Guid VideoSourceID { [MethodImpl(MethodImplOptions.InternalCall), DispId(201)] get; }
+
+        [DispId(202)]
+        public virtual extern string DisplayName { [MethodImpl(MethodImplOptions.InternalCall), DispId(202)] [return: MarshalAs(UnmanagedType.BStr)] get; }
+
+        [DispId(203)]
+        public virtual extern CameraPTZControl PTZControl { [MethodImpl(MethodImplOptions.InternalCall), DispId(203)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+
         /// <summary>
         /// The returned id is the handle that StopVideoMonitoring and EnableVideoMonitoringMetaData
         /// expect.
@@ -100,6 +109,15 @@ namespace DraviNo
     [ComImport]
     public class VideoSourcesClass : IVideoSources, VideoSources
     {
+        [DispId(201)]
+        public virtual extern int Count { [MethodImpl(MethodImplOptions.InternalCall), DispId(201)] get; }
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [SpecialName]
+        [DispId(202)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        public virtual extern VideoSource get_VideoSource([In] int Index);
+
         /// <summary>
         /// SpecialName marks this as a property getter, and the Guid goes by reference because the
         /// COM signature takes a pointer.

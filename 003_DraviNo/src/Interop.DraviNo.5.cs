@@ -1,0 +1,242 @@
+namespace DraviNo
+{
+    using System;
+    using System.Runtime.CompilerServices;
+    using System.Runtime.InteropServices;
+
+    /// <summary>
+    /// Coclass interfaces: each carries the Guid of the interface it derives from, and CoClass lets
+    /// "new X()" create the class beside that interface.
+    /// </summary>
+    [ComImport, Guid("B5E1C5D8-638D-441E-A7B7-4D8D78C06F0D"), CoClass(typeof(VideoSourceClass))]
+    public interface VideoSource : IVideoSource
+    {
+    }
+
+    [ComImport, Guid("0019E787-088F-4895-B6DF-AD112890C077"), CoClass(typeof(VideoSourcePlaybackClass))]
+    public interface VideoSourcePlayback : IVideoSourcePlayback
+    {
+    }
+
+    [ComImport, Guid("DB3BF08A-2F98-4539-9B5C-B10B1ECF2497"), CoClass(typeof(VideoSourcesClass))]
+    public interface VideoSources : IVideoSources
+    {
+    }
+
+    [ComImport, Guid("45733931-6E86-4806-AA1A-590A00415A90"), CoClass(typeof(ViewManagerClass))]
+    public interface ViewManager : IViewManager
+    {
+    }
+
+    [ComImport, Guid("4E0615FC-C1FA-48A1-A2D3-3AFB34C4F52B"), CoClass(typeof(VirtualCoordinateUtilsClass))]
+    public interface VirtualCoordinateUtils : IVirtualCoordinateUtils
+    {
+    }
+
+    [ComImport, Guid("F56C2C84-C7B4-4BE0-9DC8-FA13FE269B05"), CoClass(typeof(ANPRGroupsClass))]
+    public interface ANPRGroups : IANPRGroups
+    {
+    }
+
+    [ComImport, Guid("874D3FC4-4468-4788-90FC-C4A250412602"), CoClass(typeof(ANPRListClass))]
+    public interface ANPRList : IANPRList
+    {
+    }
+
+    [ComImport, Guid("3613D6A4-D250-4BC2-A88C-2B26EBCBA43C"), CoClass(typeof(AlarmManagerClass))]
+    public interface AlarmManager : IAlarmManager, IAlarmManagerEvents_Event
+    {
+    }
+
+    [ComImport, Guid("B9984400-D21C-4D25-B328-2384D189E000"), CoClass(typeof(AudioSourceClass))]
+    public interface AudioSource : IAudioSource
+    {
+    }
+
+    [ComImport, Guid("3DFEA0E4-F923-4756-9980-E62771D0777E"), CoClass(typeof(AudioSourcesClass))]
+    public interface AudioSources : IAudioSources
+    {
+    }
+
+    [ComImport, Guid("4AE39CB6-B81A-49EB-8A12-41320D0E9F77"), CoClass(typeof(CameraPTZControlClass))]
+    public interface CameraPTZControl : ICameraPTZControl
+    {
+    }
+
+    [ComImport, Guid("FB734B3E-4A46-45D6-8097-D8EFFE645B36"), CoClass(typeof(DetectorsClass))]
+    public interface Detectors : IDetectors
+    {
+    }
+
+    [ComImport, Guid("3A2CE7BB-E521-4017-986D-A0390FFA2FBA"), CoClass(typeof(DeviceManagerClass))]
+    public interface DeviceManager : IDeviceManager
+    {
+    }
+
+    [ComImport, Guid("662CE540-908A-4326-B4FB-420C871D1807"), CoClass(typeof(DevicesClass))]
+    public interface Devices : IDevices
+    {
+    }
+
+    [ComImport, Guid("B869B015-726B-4F86-9AEF-F413F0465283"), CoClass(typeof(EventReceiverDetectorClass))]
+    public interface EventReceiverDetector : IEventReceiver
+    {
+    }
+
+    [ComImport, Guid("B6875288-3581-4EA2-8146-D820CFDEADFC"), CoClass(typeof(ExportManagerClass))]
+    public interface ExportManager : IExportManager
+    {
+    }
+
+    [ComImport, Guid("BF7DAE81-0275-4CC2-80B8-A3F780973E2F"), CoClass(typeof(MonitorModuleManagerClass))]
+    public interface MonitorModuleManager : IMonitorModuleManager
+    {
+    }
+
+    [ComImport, Guid("64755F7A-B56B-48C6-8F65-E116E8E23DD2"), CoClass(typeof(PlaybackManagerClass))]
+    public interface PlaybackManager : IPlaybackManager
+    {
+    }
+
+    [ComImport, Guid("4876EB68-E608-4F50-B023-2BABC3BD4546"), CoClass(typeof(SiteConnectionClass))]
+    public interface SiteConnection : ISiteConnection
+    {
+    }
+
+    [ComImport, Guid("6BE04004-4D90-4F4E-883D-B180F8E31255"), CoClass(typeof(SiteConnectorClass))]
+    public interface SiteConnector : ISiteConnector
+    {
+    }
+
+    [ComImport, Guid("A6CFDD3F-8BE3-4B02-BED6-ADA63A477FBA"), CoClass(typeof(VideoFrameClass))]
+    public interface VideoFrame : IVideoFrame
+    {
+    }
+
+    [ComImport, Guid("28E8D50D-6C97-457E-AA58-929FAE0C61A4"), CoClass(typeof(__EventDensityClass))]
+    public interface __EventDensity : __IEventDensity
+    {
+    }
+
+    [ComImport, TypeLibType((short) 0x1040), Guid("B755B393-CADA-4BE1-88D1-1B1C4C5C4729")]
+    public interface IDetector
+    {
+        [DispId(0xc9)]
+        string DisplayName { [MethodImpl(MethodImplOptions.InternalCall), DispId(0xc9)] [return: MarshalAs(UnmanagedType.BStr)] get; }
+        [DispId(0xca)]
+        DetectorLocationType Location { [MethodImpl(MethodImplOptions.InternalCall), DispId(0xca)] get; }
+    }
+
+    /// <summary>
+    /// The event's part that depends on its detector: a licence plate reader hands this in
+    /// IEvent.EventInfo.
+    /// </summary>
+    [ComImport, TypeLibType((short) 0x1040), Guid("C3A7C014-CEFC-4047-A96B-3576D55B2ACE")]
+    public interface IEventInfoLicensePlate
+    {
+        [DispId(0xc9)]
+        string LicensePlate { [MethodImpl(MethodImplOptions.InternalCall), DispId(0xc9)] [return: MarshalAs(UnmanagedType.BStr)] get; }
+    }
+
+    [ComImport, TypeLibType((short) 0x1040), Guid("4AF54656-EA49-493A-9C6F-2216132194FD")]
+    public interface IEvent
+    {
+        [DispId(0xc9)]
+        DateTime EventTime { [MethodImpl(MethodImplOptions.InternalCall), DispId(0xc9)] get; }
+        [DispId(0xca)]
+        IDetector Detector { [MethodImpl(MethodImplOptions.InternalCall), DispId(0xca)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+        [DispId(0xcb)]
+        string EventMessage { [MethodImpl(MethodImplOptions.InternalCall), DispId(0xcb)] [return: MarshalAs(UnmanagedType.BStr)] get; }
+        [DispId(0xcc)]
+        string SourceName { [MethodImpl(MethodImplOptions.InternalCall), DispId(0xcc)] [return: MarshalAs(UnmanagedType.BStr)] get; }
+        [DispId(0xcd)]
+        EventState EventState { [MethodImpl(MethodImplOptions.InternalCall), DispId(0xcd)] get; }
+        [DispId(0xce)]
+        EventType EventType { [MethodImpl(MethodImplOptions.InternalCall), DispId(0xce)] get; }
+        /// <summary>
+        /// Null for an event without detector-specific data; otherwise an object such as
+        /// IEventInfoLicensePlate.
+        /// </summary>
+        [DispId(0xcf)]
+        object EventInfo { [MethodImpl(MethodImplOptions.InternalCall), DispId(0xcf)] [return: MarshalAs(UnmanagedType.IUnknown)] get; }
+    }
+
+    [ComImport, Guid("4AF54656-EA49-493A-9C6F-2216132194FD")]
+    public interface Event : IEvent
+    {
+    }
+
+    [ComImport, TypeLibType((short) 0x1040), Guid("4196A832-154A-4E4A-B6EB-FF2C5CE820B9")]
+    public interface Events
+    {
+    }
+
+    [ComImport, TypeLibType((short) 0x1040), Guid("247FAA7D-50AE-47BF-B7D9-EB4645193720")]
+    public interface IPlaybackVideoFrame
+    {
+        [DispId(0xc9)]
+        VideoFrame VideoFrame { [MethodImpl(MethodImplOptions.InternalCall), DispId(0xc9)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+        /// <summary>
+        /// The source the frame was recorded from; the PlaybackManager plays several at once.
+        /// </summary>
+        [DispId(0xca)]
+        VideoSource VideoSource { [MethodImpl(MethodImplOptions.InternalCall), DispId(0xca)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+    }
+
+    [ComImport, Guid("247FAA7D-50AE-47BF-B7D9-EB4645193720")]
+    public interface PlaybackVideoFrame : IPlaybackVideoFrame
+    {
+    }
+
+    [ComImport, TypeLibType((short) 0x1040), Guid("51CA04A7-4438-4213-845C-74C65D7CCC2B")]
+    public interface Image
+    {
+    }
+
+    [ComImport, TypeLibType((short) 0x1040), Guid("801E8731-F5D5-4E53-BE8A-C4F9CA87D465")]
+    public interface AudioFrame
+    {
+    }
+
+    [ComImport, TypeLibType((short) 0x1040), Guid("903968E1-A520-4A04-9CED-161316A42084")]
+    public interface PlaybackAudioFrame
+    {
+    }
+
+    [ComImport, TypeLibType((short) 0x1040), Guid("0EF66711-8AF4-4A0C-B70C-4CFB10833851")]
+    public interface Device
+    {
+    }
+
+    [ComImport, TypeLibType((short) 0x1040), Guid("E35AB977-0BF2-4BC6-900E-B9FC0583A66E")]
+    public interface __PlaybackEvent
+    {
+    }
+
+    [ComImport, TypeLibType((short) 0x1040), Guid("7B5F0E8C-2E6B-4B8C-A698-E9A5676F32B2")]
+    public interface VideoSourceManager
+    {
+        [DispId(0xc9)]
+        VideoSources VideoSources { [MethodImpl(MethodImplOptions.InternalCall), DispId(0xc9)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+    }
+
+    [ComImport, InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType((short) 0x1000), Guid("C8D21AFD-CB3A-46BB-917C-743BB28549E3")]
+    public interface IVideoSourceManagerEvents
+    {
+    }
+
+    /// <summary>
+    /// The managed event side of the outgoing interfaces; the runtime hands subscriptions to the
+    /// EventProvider named here.
+    /// </summary>
+    [ComVisible(false), TypeLibType(TypeLibTypeFlags.FHidden), ComEventInterface(typeof(IVideoSourceManagerEvents), typeof(IVideoSourceManagerEvents_EventProvider))]
+    public interface IVideoSourceManagerEvents_Event
+    {
+    }
+
+    [ComVisible(false), TypeLibType(TypeLibTypeFlags.FHidden), ComEventInterface(typeof(IAlarmManagerEvents), typeof(IAlarmManagerEvents_EventProvider))]
+    public interface IAlarmManagerEvents_Event
+    {
+        event IAlarmManagerEvents_OnEventReceivedEventHandler OnEventReceived;
+    }
+}
