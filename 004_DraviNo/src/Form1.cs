@@ -373,48 +373,48 @@ namespace DraviNo
             var MyDelegate = new AddListviewItemCallback(AddItem);
             object[] MyArray = null;
 
-            if (myevent.EventState == EventState.EvtStateOnline)
+            if (myevent.EventState == EventState.esActive)
             {
                 myState = "Online";
             }
-            else if (myevent.EventState == EventState.EvtStateOffline)
+            else if (myevent.EventState == EventState.esInactive)
             {
                 myState = "Offline";
             }
-            else if (myevent.EventState == EventState.EvtStateInitializing)
+            else if (myevent.EventState == EventState.esInitBegin)
             {
                 myState = "Initializing";
             }
-            else if (myevent.EventState == EventState.EvtStateInitialized)
+            else if (myevent.EventState == EventState.esInitCompleted)
             {
                 myState = "Initialized";
             }
-            else if (myevent.EventState == EventState.EvtStateInitializeFailed)
+            else if (myevent.EventState == EventState.esInitFailed)
             {
                 myState = "Initialization failed";
             }
-            else if (myevent.EventState == EventState.EvtStateRestored)
+            else if (myevent.EventState == EventState.esRestored)
             {
                 myState = "Restored";
             }
-            else if (myevent.EventState == EventState.EvtStateAlarm)
+            else if (myevent.EventState == EventState.esSignal)
             {
                 myState = "Alarm";
             }
-            else if (myevent.EventState == EventState.EvtStateEvent)
+            else if (myevent.EventState == EventState.esSimpleEvent)
             {
                 myState = "Event";
             }
 
             // Locations other than the two below give a blank Location.
             myLocation = "";
-            if (myevent.Detector.Location == DetectorLocation.DetectorLocationOnBoard)
+            if (myevent.Detector.Location == DetectorLocationType.ltOnBoard)
             {
                 myLocation = "OnBoard";
             }
-            else if (myevent.Detector.Location == DetectorLocation.DetectorLocationSystem)
+            else if (myevent.Detector.Location == DetectorLocationType.ltSystem)
             {
-                myLocation = "Sytem";
+                myLocation = "System";
             }
 
             // Arguments bind to AddItem by position, not name: the fifth element (location) lands
@@ -444,6 +444,15 @@ namespace DraviNo
             public myframereceived()
             {
             }
+
+            // Called on the SDK's thread for each frame. Invoke blocks until ShowImage has copied
+            // the bitmap on the UI thread, so the handle can be deleted right after.
+            public void OnVideoReceived(VideoFrame VideoFrame)
+            {
+                uint ImgHandle = VideoFrame.SaveToBitmap();
+                MyForm.Invoke(new ShowImageCallback(MyForm.ShowImage), new object[] { ImgHandle });
+                DeleteObject(ImgHandle);
+            }
         }
 
         public virtual AlarmManager myalarmmanager
@@ -455,7 +464,17 @@ namespace DraviNo
             }
             set
             {
+                // Like Button1's setter: the handler moves from the old manager to the new one.
+                IAlarmManagerEvents_OnEventReceivedEventHandler obj = myalarmreceived;
+                if (_myalarmmanager != null)
+                {
+                    _myalarmmanager.OnEventReceived -= obj;
+                }
                 _myalarmmanager = value;
+                if (_myalarmmanager != null)
+                {
+                    _myalarmmanager.OnEventReceived += obj;
+                }
             }
         }
 
