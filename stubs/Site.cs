@@ -21,11 +21,20 @@ namespace DraviNoStandIn
                 ?? Path.Combine(Path.GetDirectoryName(typeof(Connector).Assembly.Location), "site.xml");
             XElement site = XDocument.Load(path).Root;
             if (!IsThisMachine(IP) || TCPPort != (int)site.Attribute("port"))
-                throw new COMException("No server answers at " + IP + ":" + TCPPort, (int)CommunicationErrorCodes.cecTimeOut);
+                throw Refused("No server answers at " + IP + ":" + TCPPort, CommunicationErrorCodes.cecTimeOut);
             if (!site.Elements("user").Any(u => string.Equals((string)u.Attribute("login"), LoginName, StringComparison.OrdinalIgnoreCase)
                                              && (string)u.Attribute("password") == Password))
-                throw new COMException("Login failed for " + LoginName, (int)CommunicationErrorCodes.cecAuthenticationError);
+                throw Refused("Login failed for " + LoginName, CommunicationErrorCodes.cecAuthenticationError);
             return new Connection(site);
+        }
+
+        /// <summary>
+        /// The error codes are success HRESULTs as they stand; with the severity bit set the call
+        /// fails, and the caller's COMException carries the code in the other 31 bits.
+        /// </summary>
+        private static COMException Refused(string message, CommunicationErrorCodes code)
+        {
+            return new COMException(message, unchecked((int)0x80000000) | (int)code);
         }
 
         private static bool IsThisMachine(string host)

@@ -56,11 +56,11 @@ namespace Belvono
         // Delegate to show an image
         private delegate void SetSimplePlaybackImageCallback(IPlaybackVideoFrame VideoFrame);
         /// <summary>
-        /// Runs on the UI thread; frames of type VF_NONE carry no picture and are skipped.
+        /// Runs on the UI thread; frames of type vftLossOfSignal carry no picture and are skipped.
         /// </summary>
         private void setsimpleplaybackimage(IPlaybackVideoFrame VideoFrame)
         {
-            if (VideoFrame.VideoFrame.FrameType != IVideoFrame.VideoFrameType.VF_NONE)
+            if (VideoFrame.VideoFrame.FrameType != VideoFrameType.vftLossOfSignal)
             {
                 uint hbm = VideoFrame.VideoFrame.SaveToBitmap();
                 IntPtr btmapHndl = uint2intptr(hbm);
@@ -81,7 +81,7 @@ namespace Belvono
         /// </summary>
         private void setexpertplaybackimage(IPlaybackVideoFrame VideoFrame)
         {
-            if (VideoFrame.VideoFrame.FrameType != IVideoFrame.VideoFrameType.VF_NONE)
+            if (VideoFrame.VideoFrame.FrameType != VideoFrameType.vftLossOfSignal)
             {
                 uint hbm = VideoFrame.VideoFrame.SaveToBitmap();
                 IntPtr btmapHndl = uint2intptr(hbm);
@@ -141,42 +141,42 @@ namespace Belvono
             string statestring;
             switch (Event.EventState)
             {
-                case IEvent.EventStateType.EVS_ACTIVE:
+                case EventState.esActive:
                     {
                         statestring = "Active";
                         break;
                     }
-                case IEvent.EventStateType.EVS_INACTIVE:
+                case EventState.esInactive:
                     {
                         statestring = "Inactive";
                         break;
                     }
-                case IEvent.EventStateType.EVS_INITIALIZING:
+                case EventState.esInitBegin:
                     {
                         statestring = "Initializing";
                         break;
                     }
-                case IEvent.EventStateType.EVS_INITIALIZED:
+                case EventState.esInitCompleted:
                     {
                         statestring = "Initialized";
                         break;
                     }
-                case IEvent.EventStateType.EVS_INITIALIZATION_FAILED:
+                case EventState.esInitFailed:
                     {
                         statestring = "Initialization failed";
                         break;
                     }
-                case IEvent.EventStateType.EVS_DETECTION_ENDED:
+                case EventState.esRestored:
                     {
                         statestring = "Detection ended";
                         break;
                     }
-                case IEvent.EventStateType.EVS_SIGNAL:
+                case EventState.esSignal:
                     {
                         statestring = "Signal";
                         break;
                     }
-                case IEvent.EventStateType.EVS_SIMPLE_EVENT:
+                case EventState.esSimpleEvent:
                     {
                         statestring = "Simple event";
                         break;
@@ -193,12 +193,12 @@ namespace Belvono
             string typestring;
             switch (Event.EventType)
             {
-                case IEvent.EventTypeType.EVT_ALARM:
+                case EventType.etAlarm:
                     {
                         typestring = "Alarm";
                         break;
                     }
-                case IEvent.EventTypeType.EVT_SIGNAL:
+                case EventType.etSignal:
                     {
                         typestring = "Signal";
                         break;
@@ -214,12 +214,12 @@ namespace Belvono
             string locationstring;
             switch (Event.Detector.Location)
             {
-                case IDetector.LocationType.DL_ONBOARD:
+                case DetectorLocationType.ltOnBoard:
                     {
                         locationstring = "onboard";
                         break;
                     }
-                case IDetector.LocationType.DL_SYSTEM:
+                case DetectorLocationType.ltSystem:
                     {
                         locationstring = "system";
                         break;
@@ -257,7 +257,7 @@ namespace Belvono
         /// </summary>
         public void OnVideoReceived(VideoFrame VideoFrame)
         {
-            if (VideoFrame.FrameType != IVideoFrame.VideoFrameType.VF_NONE)
+            if (VideoFrame.FrameType != VideoFrameType.vftLossOfSignal)
             {
                 uint hbm = VideoFrame.SaveToBitmap();
                 IntPtr btmapHndl = uint2intptr(hbm);
@@ -318,6 +318,53 @@ namespace Belvono
             gbExpertPlaybackCamera.Enabled = false;
             gbPTZCamera.Enabled = false;
             gbPTZControl.Enabled = false;
+        }
+
+        /// <summary>
+        /// A refused login or an unreachable server throws COMException from Connect before
+        /// anything has changed, so the window stays not connected.
+        /// </summary>
+        private void btConnect_Click(object sender, EventArgs e)
+        {
+            ISiteConnector connector = new SiteConnectorClass();
+            try
+            {
+                mysiteconnection = connector.Connect(tbServer.Text, int.Parse(tbPort.Text), tbUsername.Text, tbPassword.Text);
+            }
+            catch (COMException)
+            {
+                label6.Text = "Connection failed";
+                return;
+            }
+            myvideosourcemanager = mysiteconnection.VideoSourceManager;
+            alarmmanager = mysiteconnection.AlarmManager;
+            alarmmanager.OnEventReceived += OnEventReceived;
+            playbackmanager = mysiteconnection.PlaybackManager;
+            playbackmanager.SetVideoCallback(this, 0);
+            btConnect.Enabled = false;
+            btDisconnect.Enabled = true;
+            gbConnect.Enabled = false;
+
+            gbNonVisualCamera.Enabled = true;
+            gbVisualCamera.Enabled = true;
+            gbSimplePlaybackCamera.Enabled = true;
+            gbExpertPlaybackCamera.Enabled = true;
+            gbPTZCamera.Enabled = true;
+
+            label6.Text = "Connected";
+            label6.ForeColor = Color.Green;
+            for (int i = 0; i < myvideosourcemanager.VideoSources.Count; i++)
+            {
+                string name = myvideosourcemanager.VideoSources.get_VideoSource(i).DisplayName;
+                cbNonVisualCamera.Items.Add(name);
+                cbVisualCamera.Items.Add(name);
+                cbSimplePlaybackCamera.Items.Add(name);
+                cbExpertPlaybackCamera1.Items.Add(name);
+                cbExpertPlaybackCamera3.Items.Add(name);
+                cbExpertPlaybackCamera2.Items.Add(name);
+                cbExpertPlaybackCamera4.Items.Add(name);
+                cbPTZCamera.Items.Add(name);
+            }
         }
 
         private void btDisconnect_Click(object sender, EventArgs e)
