@@ -16,16 +16,9 @@ namespace VideoSDK.Tests
             "cbExpertPlaybackCamera2", "cbExpertPlaybackCamera3", "cbExpertPlaybackCamera4", "cbPTZCamera",
         };
 
-        private static MainForm Show()
-        {
-            MainForm form = new MainForm();
-            form.Show();
-            return form;
-        }
-
         private static MainForm Connected()
         {
-            MainForm form = Show();
+            MainForm form = Ui.Show<MainForm>();
             Ui.Find<Button>(form, "btConnect").PerformClick();
             Assert.Equal("Connected", Ui.Find<Label>(form, "label6").Text);
             return form;
@@ -67,7 +60,7 @@ namespace VideoSDK.Tests
         [Fact]
         public void AWrongPasswordIsRefused()
         {
-            MainForm form = Show();
+            MainForm form = Ui.Show<MainForm>();
             Ui.Find<TextBox>(form, "tbPassword").Text = "Admin";
             Ui.Find<Button>(form, "btConnect").PerformClick();
             Assert.Equal("Connection failed", Ui.Find<Label>(form, "label6").Text);
@@ -104,7 +97,7 @@ namespace VideoSDK.Tests
         [Fact]
         public void EachStateTypeAndLocationHasItsText()
         {
-            MainForm form = Show();
+            MainForm form = Ui.Show<MainForm>();
             ListView events = Ui.Find<ListView>(form, "lvEvents");
             var states = new[]
             {
@@ -129,7 +122,7 @@ namespace VideoSDK.Tests
         [Fact]
         public void OnlyALicencePlateIsAppendedToTheMessage()
         {
-            MainForm form = Show();
+            MainForm form = Ui.Show<MainForm>();
             ListView events = Ui.Find<ListView>(form, "lvEvents");
             Ui.Call(form, "setitem", new TestEvent { EventInfo = new TestEvent { LicensePlate = "B-123" } });
             Assert.Equal("Message B-123", events.Items[0].SubItems[2].Text);
@@ -141,7 +134,7 @@ namespace VideoSDK.Tests
         [Fact]
         public void SupportShowsTheContactAndTheLogo()
         {
-            MainForm form = Show();
+            MainForm form = Ui.Show<MainForm>();
             Assert.Equal("support@videovendor.example", Ui.Find<LinkLabel>(form, "llEmail").Text);
             Assert.Equal(new Size(661, 606), Ui.Find<PictureBox>(form, "pb3DLogo").Image.Size);
             form.Close();

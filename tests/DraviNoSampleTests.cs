@@ -8,13 +8,6 @@ namespace VideoSDK.Tests
 {
     public class DraviNoSampleTests
     {
-        private static Form1 Show()
-        {
-            Form1 form = new Form1();
-            form.Show();
-            return form;
-        }
-
         [Fact]
         public void StartRunsForm1AndEndsWhenItCloses()
         {
@@ -26,7 +19,7 @@ namespace VideoSDK.Tests
         [Fact]
         public void StartFirstDeviceShowsMovingFramesAndTheSiteAlarms()
         {
-            Form1 form = Show();
+            Form1 form = Ui.Show<Form1>();
             PictureBox picture = Ui.Find<PictureBox>(form, "PictureBox1");
             ListView alarms = Ui.Find<ListView>(form, "ListView1");
             Ui.Find<Button>(form, "Button1").PerformClick();
@@ -45,14 +38,14 @@ namespace VideoSDK.Tests
         [Fact]
         public void ClosingStopsTheMonitoring()
         {
-            Form1 closed = Show();
+            Form1 closed = Ui.Show<Form1>();
             Ui.Find<Button>(closed, "Button1").PerformClick();
             Assert.True(Ui.Pump(() => Ui.Find<PictureBox>(closed, "PictureBox1").Image != null));
             closed.Close();
 
             // Every frame is shown through the form shown last: a session left running would now
             // draw into this one.
-            Form1 next = Show();
+            Form1 next = Ui.Show<Form1>();
             Ui.Wait(1.5);
             Assert.Null(Ui.Find<PictureBox>(next, "PictureBox1").Image);
             next.Close();
@@ -61,7 +54,7 @@ namespace VideoSDK.Tests
         [Fact]
         public void EachStateAndLocationLandsInItsColumn()
         {
-            Form1 form = Show();
+            Form1 form = Ui.Show<Form1>();
             ListView alarms = Ui.Find<ListView>(form, "ListView1");
             Assert.Equal("Location", alarms.Columns[4].Text);
             Assert.Equal("State", alarms.Columns[5].Text);

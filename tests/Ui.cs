@@ -31,6 +31,13 @@ namespace VideoSDK.Tests
 
         public static void Wait(double seconds) => Pump(() => false, seconds);
 
+        public static TForm Show<TForm>() where TForm : Form, new()
+        {
+            TForm form = new TForm();
+            form.Show();
+            return form;
+        }
+
         public static T Find<T>(Control form, string name) where T : Control => (T)form.Controls.Find(name, true).Single();
 
         /// <summary>
