@@ -79,6 +79,8 @@ namespace VideoSDK.Tests
             Assert.True(Ui.Find<Button>(form, "btConnect").Enabled);
             foreach (string list in CameraLists)
                 Assert.Empty(Combo(form, list).Items);
+            Assert.False(Ui.Find<Button>(form, "btSimplePlaybackStart").Enabled);
+            Assert.False(Ui.Find<Button>(form, "btExpertPlaybackStart").Enabled);
             form.Close();
         }
 
@@ -167,6 +169,8 @@ namespace VideoSDK.Tests
             MainForm form = Connected();
             Open(form, "PlaybackSimple");
             PictureBox picture = Ui.Find<PictureBox>(form, "pbSimplePlayback");
+            // With no camera chosen, start plays nothing.
+            Ui.Find<Button>(form, "btSimplePlaybackStart").PerformClick();
             Combo(form, "cbSimplePlaybackCamera").SelectedIndex = 2;
             Ui.Find<DateTimePicker>(form, "dtSimplePlaybackDate").Value = DateTime.Today.AddHours(6);
             Ui.Find<Button>(form, "btSimplePlaybackStart").PerformClick();
@@ -189,10 +193,12 @@ namespace VideoSDK.Tests
             PictureBox[] slots = Enumerable.Range(1, 4).Select(n => Ui.Find<PictureBox>(form, "pbExpertPlayback" + n)).ToArray();
             Combo(form, "cbExpertPlaybackCamera1").SelectedIndex = 0;
             Combo(form, "cbExpertPlaybackCamera2").SelectedIndex = 2;
+            // The same camera in a second slot shows there too.
+            Combo(form, "cbExpertPlaybackCamera3").SelectedIndex = 0;
             Ui.Find<Button>(form, "btExpertPlaybackStart").PerformClick();
-            Assert.True(Ui.Pump(() => slots[0].Image != null && slots[1].Image != null));
+            Assert.True(Ui.Pump(() => slots[0].Image != null && slots[1].Image != null && slots[2].Image != null));
             Assert.NotEqual(Ui.Background(slots[0]), Ui.Background(slots[1]));
-            Assert.Null(slots[2].Image);
+            Assert.Equal(Ui.Background(slots[0]), Ui.Background(slots[2]));
             Assert.Null(slots[3].Image);
             Ui.Find<Button>(form, "btExpertPlaybackStop").PerformClick();
             Ui.Wait(0.5);

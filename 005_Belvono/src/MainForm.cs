@@ -88,27 +88,26 @@ namespace Belvono
                 if (SelectedExpertPlaybackCamera1 != null && VideoFrame.VideoSource.VideoSourceID == SelectedExpertPlaybackCamera1.VideoSourceID)
                 {
                     pbExpertPlayback1.Image = System.Drawing.Image.FromHbitmap(btmapHndl);
-                    DeleteObject(btmapHndl);
                     GC.Collect();
                 }
                 if (SelectedExpertPlaybackCamera2 != null && VideoFrame.VideoSource.VideoSourceID == SelectedExpertPlaybackCamera2.VideoSourceID)
                 {
                     pbExpertPlayback2.Image = System.Drawing.Image.FromHbitmap(btmapHndl);
-                    DeleteObject(btmapHndl);
                     GC.Collect();
                 }
                 if (SelectedExpertPlaybackCamera3 != null && VideoFrame.VideoSource.VideoSourceID == SelectedExpertPlaybackCamera3.VideoSourceID)
                 {
                     pbExpertPlayback3.Image = System.Drawing.Image.FromHbitmap(btmapHndl);
-                    DeleteObject(btmapHndl);
                     GC.Collect();
                 }
                 if (SelectedExpertPlaybackCamera4 != null && VideoFrame.VideoSource.VideoSourceID == SelectedExpertPlaybackCamera4.VideoSourceID)
                 {
                     pbExpertPlayback4.Image = System.Drawing.Image.FromHbitmap(btmapHndl);
-                    DeleteObject(btmapHndl);
                     GC.Collect();
                 }
+                // Deleted once, after every slot showing this camera has copied it, and also when
+                // no slot shows it.
+                DeleteObject(btmapHndl);
             }
 
         }
@@ -378,6 +377,8 @@ namespace Belvono
 
                 gbNonVisualCamera.Enabled = false;
                 gbVisualCamera.Enabled = false;
+                gbSimplePlaybackCamera.Enabled = false;
+                gbExpertPlaybackCamera.Enabled = false;
                 gbPTZCamera.Enabled = false;
                 gbPTZControl.Enabled = false;
 
@@ -425,6 +426,11 @@ namespace Belvono
 
         private void btSimplePlaybackStart_Click(object sender, EventArgs e)
         {
+            // No camera is chosen yet; there is nothing to play.
+            if (cbSimplePlaybackCamera.SelectedIndex < 0)
+                return;
+            // Only one playback feeds the picture box: the camera started last is stopped first.
+            myvideosourcemanager.VideoSources.get_VideoSource(SelectedSimplePlaybackCamera).StopVideoPlayback();
             // Stored so the stop button stops the camera that was started, even if the combo box
             // changes meanwhile.
             SelectedSimplePlaybackCamera = cbSimplePlaybackCamera.SelectedIndex;
