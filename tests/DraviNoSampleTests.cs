@@ -27,6 +27,8 @@ namespace VideoSDK.Tests
             Assert.True(Ui.Pump(() => picture.Image != null));
             System.Drawing.Image first = picture.Image;
             Assert.True(Ui.Pump(() => picture.Image != first));
+            // The replaced frame's bitmap is freed: a disposed image has no width.
+            Assert.Throws<ArgumentException>(() => first.Width);
             Assert.True(Ui.Pump(() => alarms.Items.Count == 7));
             ListViewItem newest = alarms.Items[0];
             Assert.Equal(new[] { "Door contact", "Door closed", "Entrance", "System", "Restored" },

@@ -326,13 +326,24 @@ namespace DraviNo
             // The unchecked cast keeps the bit pattern, so 0x80000000 becomes -2147483648 rather
             // than overflowing. FromHbitmap copies the pixels and does not release the handle.
             myimage = Bitmap.FromHbitmap(new IntPtr(unchecked((int)ImgHandle)));
+            // The frame shown before is replaced, so its bitmap is freed now.
+            System.Drawing.Image previous = MyForm.PictureBox1.Image;
             MyForm.PictureBox1.Image = myimage;
+            if (previous != null)
+            {
+                previous.Dispose();
+            }
         }
 
         private myframereceived mycallback;
         private ISiteConnection mysiteconnection;
         private void Button1_Click(object sender, EventArgs e)
         {
+            // A second click starts over: the previous connection and its monitoring end first.
+            if (mysiteconnection != null)
+            {
+                mysiteconnection.Disconnect();
+            }
             ISiteConnector connector = new SiteConnectorClass();
             mysiteconnection = connector.Connect("localhost", 53540, "administrator", "admin");
             myvideosourcemanager = mysiteconnection.VideoSourceManager;
