@@ -2,8 +2,8 @@
 
 namespace DravaLia
 {
-    [global::System.Runtime.InteropServices.TypeLibType(((global::System.Int16)(16)))]
-    [global::System.Runtime.InteropServices.ClassInterface(((global::System.Int16)(0)))]
+    [global::System.Runtime.InteropServices.TypeLibType(global::System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
+    [global::System.Runtime.InteropServices.ClassInterface(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
     public sealed class IBelvonoVideoMonitorEvents_SinkHelper : global::DravaLia.IBelvonoVideoMonitorEvents
     {
         
@@ -54,7 +54,7 @@ namespace DravaLia
     /// either reach the same native interface.
     /// </summary>
     [global::System.Runtime.InteropServices.ComImport()]
-    [global::System.Runtime.InteropServices.TypeLibType(((short)(4160)))]
+    [global::System.Runtime.InteropServices.TypeLibType(global::System.Runtime.InteropServices.TypeLibTypeFlags.FDual | global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [global::System.Runtime.InteropServices.Guid("F14CE9D0-E71F-4AC5-8BFE-D5BDDF77DE03")]
     public interface IBelvonoVideoMonitor
     {
@@ -129,11 +129,11 @@ namespace DravaLia
     
     
     /// <summary>
-    /// InterfaceType 2 makes this a dispatch-only interface, so the native side calls OnActivate
+    /// InterfaceIsIDispatch makes this a dispatch-only interface, so the native side calls OnActivate
     /// through IDispatch by DispId 201.
     /// </summary>
-    [global::System.Runtime.InteropServices.TypeLibType(((short)(4096)))]
-    [global::System.Runtime.InteropServices.InterfaceType(((short)(2)))]
+    [global::System.Runtime.InteropServices.TypeLibType(global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
+    [global::System.Runtime.InteropServices.InterfaceType(global::System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
     [global::System.Runtime.InteropServices.Guid("4BECEEF1-FF5F-4FC8-A25E-D901FEACA2FD")]
     [global::System.Runtime.InteropServices.ComImport()]
     public interface IBelvonoVideoMonitorEvents
@@ -155,7 +155,7 @@ namespace DravaLia
     /// to IBelvonoVideoMonitorEvents_EventProvider, which implements this add/remove pair.
     /// </summary>
     [global::System.Runtime.InteropServices.ComVisible(false)]
-    [global::System.Runtime.InteropServices.TypeLibType(((short)(16)))]
+    [global::System.Runtime.InteropServices.TypeLibType(global::System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     [global::System.Runtime.InteropServices.ComEventInterface(typeof(global::DravaLia.IBelvonoVideoMonitorEvents), typeof(global::DravaLia.IBelvonoVideoMonitorEvents_EventProvider))]
     public interface IBelvonoVideoMonitorEvents_Event
     {
@@ -173,8 +173,8 @@ namespace DravaLia
     /// runtime uses it to wire OnActivate to the managed event.
     /// </summary>
     [global::System.Runtime.InteropServices.Guid("23863049-5A81-434D-9B33-3E1A0355CFCD")]
-    [global::System.Runtime.InteropServices.TypeLibType(((short)(34)))]
-    [global::System.Runtime.InteropServices.ClassInterface(((short)(0)))]
+    [global::System.Runtime.InteropServices.TypeLibType(global::System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate | global::System.Runtime.InteropServices.TypeLibTypeFlags.FControl)]
+    [global::System.Runtime.InteropServices.ClassInterface(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
     [global::System.Runtime.InteropServices.ComSourceInterfaces("DravaLia.IBelvonoVideoMonitorEvents\0\0")]
     [global::System.Runtime.InteropServices.ComImport()]
     public class BelvonoVideoMonitorClass : global::DravaLia.IBelvonoVideoMonitor, global::DravaLia.BelvonoVideoMonitor, global::DravaLia.IBelvonoVideoMonitorEvents_Event

@@ -4,13 +4,13 @@ namespace DraviNo
 {
 
     /// <summary>
-    /// Dual interface: TypeLibType 4160 is the dual and dispatchable flags together. The runtime
+    /// Dual interface: flagged both dual and dispatchable. The runtime
     /// calls these members through vtable slots in declaration order. Reordering, inserting or
     /// removing a member shifts every later slot and calls the wrong native function.
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("3613D6A4-D250-4BC2-A88C-2B26EBCBA43C")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface IAlarmManager
     {
 
@@ -37,7 +37,7 @@ namespace DraviNo
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("4233FD39-535A-4A94-A41B-547674560BE5")]
-    [System.Runtime.InteropServices.InterfaceTypeAttribute(((short)(1)))]
+    [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIUnknown)]
     public interface IAlarmManagerEventCallback
     {
 
@@ -49,13 +49,13 @@ namespace DraviNo
         void OnEventReceived([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] Event Event, [System.Runtime.InteropServices.InAttribute()] int UserData);
     }
     /// <summary>
-    /// InterfaceType 2 makes this a pure dispinterface. It is matched by DispId, not by slot, so
+    /// InterfaceIsIDispatch makes this a pure dispinterface. It is matched by DispId, not by slot, so
     /// member order here does not matter, but the DispId values do.
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("946DEDFD-55F4-4FAD-8B67-3F5271D9A706")]
-    [System.Runtime.InteropServices.InterfaceTypeAttribute(((short)(2)))]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4096)))]
+    [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface IAlarmManagerEvents
     {
 
@@ -76,7 +76,7 @@ namespace DraviNo
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("B9984400-D21C-4D25-B328-2384D189E000")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface IAudioSource
     {
 
@@ -108,7 +108,7 @@ namespace DraviNo
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("B1061109-A847-4001-B971-76467B21D164")]
-    [System.Runtime.InteropServices.InterfaceTypeAttribute(((short)(1)))]
+    [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIUnknown)]
     public interface IAudioSourceMonitoringCallback
     {
 
@@ -121,7 +121,7 @@ namespace DraviNo
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("FB9DC78A-FB63-4F79-900E-5E60D056E6DE")]
-    [System.Runtime.InteropServices.InterfaceTypeAttribute(((short)(1)))]
+    [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIUnknown)]
     public interface IAudioSourcePlaybackCallback
     {
 
@@ -130,7 +130,7 @@ namespace DraviNo
     }
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("3DFEA0E4-F923-4756-9980-E62771D0777E")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface IAudioSources
     {
 
@@ -151,7 +151,7 @@ namespace DraviNo
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("4AE39CB6-B81A-49EB-8A12-41320D0E9F77")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface ICameraPTZControl
     {
 
@@ -172,7 +172,7 @@ namespace DraviNo
         /// slot, so it must stay declared even if unused.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         [System.Runtime.InteropServices.DispIdAttribute(204)]
         void __StepZoom([System.Runtime.InteropServices.InAttribute()] int ZoomDelta);
 
@@ -214,7 +214,7 @@ namespace DraviNo
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("FB734B3E-4A46-45D6-8097-D8EFFE645B36")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface IDetectors
     {
 
@@ -230,7 +230,7 @@ namespace DraviNo
     }
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("3A2CE7BB-E521-4017-986D-A0390FFA2FBA")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface IDeviceManager
     {
 
@@ -245,7 +245,7 @@ namespace DraviNo
     }
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("662CE540-908A-4326-B4FB-420C871D1807")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface IDevices
     {
 
@@ -260,7 +260,7 @@ namespace DraviNo
     }
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("B869B015-726B-4F86-9AEF-F413F0465283")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface IEventReceiver
     {
 
@@ -277,7 +277,7 @@ namespace DraviNo
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("B6875288-3581-4EA2-8146-D820CFDEADFC")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface IExportManager
     {
 
@@ -331,7 +331,7 @@ namespace DraviNo
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("14C7C9C8-15E7-4A51-BDCF-E1E046FE4BA6")]
-    [System.Runtime.InteropServices.InterfaceTypeAttribute(((short)(1)))]
+    [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIUnknown)]
     public interface IExportManagerCallback
     {
 
@@ -350,7 +350,7 @@ namespace DraviNo
     }
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("BF7DAE81-0275-4CC2-80B8-A3F780973E2F")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface IMonitorModuleManager
     {
 
@@ -389,7 +389,7 @@ namespace DraviNo
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("64755F7A-B56B-48C6-8F65-E116E8E23DD2")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface IPlaybackManager
     {
 
@@ -432,7 +432,7 @@ namespace DraviNo
         /// Hidden member that still occupies a vtable slot.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         [System.Runtime.InteropServices.DispIdAttribute(209)]
         void __EnableLooping([System.Runtime.InteropServices.InAttribute()] System.DateTime LoopStart, [System.Runtime.InteropServices.InAttribute()] System.DateTime LoopEnd);
 
@@ -462,20 +462,20 @@ namespace DraviNo
         /// </summary>
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(216)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         void __GetVideoEventDensity([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] VideoSource VideoSource, [System.Runtime.InteropServices.InAttribute()] System.DateTime StartTime, [System.Runtime.InteropServices.InAttribute()] System.DateTime EndTime, [System.Runtime.InteropServices.InAttribute()] int DisplayHeight, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] out __EventDensity Density);
 
         /// <summary>
         /// Hidden; the detector counterpart of the video density call.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         [System.Runtime.InteropServices.DispIdAttribute(217)]
         void __GetDetectorEventDensity([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] IDetector Detector, [System.Runtime.InteropServices.InAttribute()] System.DateTime StartTime, [System.Runtime.InteropServices.InAttribute()] System.DateTime EndTime, [System.Runtime.InteropServices.InAttribute()] int DisplayHeight, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] out __EventDensity Density);
 
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(218)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         void __DisableLooping();
 
         /// <summary>
@@ -500,7 +500,7 @@ namespace DraviNo
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("F842C338-4317-4BA1-84C3-D5B400132535")]
-    [System.Runtime.InteropServices.InterfaceTypeAttribute(((short)(1)))]
+    [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIUnknown)]
     public interface IPlaybackVideoCallback
     {
 
@@ -512,7 +512,7 @@ namespace DraviNo
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("4876EB68-E608-4F50-B023-2BABC3BD4546")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface ISiteConnection
     {
 
@@ -550,7 +550,7 @@ namespace DraviNo
     }
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("6BE04004-4D90-4F4E-883D-B180F8E31255")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface ISiteConnector
     {
 
@@ -568,7 +568,7 @@ namespace DraviNo
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("A6CFDD3F-8BE3-4B02-BED6-ADA63A477FBA")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface IVideoFrame
     {
 

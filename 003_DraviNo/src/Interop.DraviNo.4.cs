@@ -4,7 +4,7 @@ namespace DraviNo
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [ComImport, Guid("B5E1C5D8-638D-441E-A7B7-4D8D78C06F0D"), TypeLibType((short) 0x1040)]
+    [ComImport, Guid("B5E1C5D8-638D-441E-A7B7-4D8D78C06F0D"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IVideoSource
     {
         [DispId(0xc9)]
@@ -78,7 +78,7 @@ namespace DraviNo
         void OnVideoReceived([In, MarshalAs(UnmanagedType.Interface)] VideoFrame VideoFrame, [In] int UserData);
     }
 
-    [ComImport, TypeLibType((short) 0x1040), Guid("0019E787-088F-4895-B6DF-AD112890C077")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("0019E787-088F-4895-B6DF-AD112890C077")]
     public interface IVideoSourcePlayback
     {
         [DispId(0xc9), MethodImpl(MethodImplOptions.InternalCall)]
@@ -94,7 +94,7 @@ namespace DraviNo
         void OnPlaybackVideoReceived([In, MarshalAs(UnmanagedType.Interface)] PlaybackVideoFrame VideoFrame, [In] int UserData);
     }
 
-    [ComImport, TypeLibType((short) 0x1040), Guid("DB3BF08A-2F98-4539-9B5C-B10B1ECF2497")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("DB3BF08A-2F98-4539-9B5C-B10B1ECF2497")]
     public interface IVideoSources
     {
         [DispId(0xc9)]
@@ -110,7 +110,7 @@ namespace DraviNo
         VideoSource get_VideoSourceByID([In] ref Guid VideoSourceID);
     }
 
-    [ComImport, TypeLibType((short) 0x1040), Guid("45733931-6E86-4806-AA1A-590A00415A90")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("45733931-6E86-4806-AA1A-590A00415A90")]
     public interface IViewManager
     {
         [DispId(0xc9), MethodImpl(MethodImplOptions.InternalCall)]
@@ -122,7 +122,7 @@ namespace DraviNo
         void Refresh();
     }
 
-    [ComImport, TypeLibType((short) 0x1040), Guid("4E0615FC-C1FA-48A1-A2D3-3AFB34C4F52B")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("4E0615FC-C1FA-48A1-A2D3-3AFB34C4F52B")]
     public interface IVirtualCoordinateUtils
     {
         /// <summary>

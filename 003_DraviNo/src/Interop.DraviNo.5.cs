@@ -118,7 +118,7 @@ namespace DraviNo
     {
     }
 
-    [ComImport, TypeLibType((short) 0x1040), Guid("B755B393-CADA-4BE1-88D1-1B1C4C5C4729")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("B755B393-CADA-4BE1-88D1-1B1C4C5C4729")]
     public interface IDetector
     {
         [DispId(0xc9)]
@@ -131,14 +131,14 @@ namespace DraviNo
     /// The event's part that depends on its detector: a licence plate reader hands this in
     /// IEvent.EventInfo.
     /// </summary>
-    [ComImport, TypeLibType((short) 0x1040), Guid("C3A7C014-CEFC-4047-A96B-3576D55B2ACE")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("C3A7C014-CEFC-4047-A96B-3576D55B2ACE")]
     public interface IEventInfoLicensePlate
     {
         [DispId(0xc9)]
         string LicensePlate { [MethodImpl(MethodImplOptions.InternalCall), DispId(0xc9)] [return: MarshalAs(UnmanagedType.BStr)] get; }
     }
 
-    [ComImport, TypeLibType((short) 0x1040), Guid("4AF54656-EA49-493A-9C6F-2216132194FD")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("4AF54656-EA49-493A-9C6F-2216132194FD")]
     public interface IEvent
     {
         [DispId(0xc9)]
@@ -166,12 +166,12 @@ namespace DraviNo
     {
     }
 
-    [ComImport, TypeLibType((short) 0x1040), Guid("4196A832-154A-4E4A-B6EB-FF2C5CE820B9")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("4196A832-154A-4E4A-B6EB-FF2C5CE820B9")]
     public interface Events
     {
     }
 
-    [ComImport, TypeLibType((short) 0x1040), Guid("247FAA7D-50AE-47BF-B7D9-EB4645193720")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("247FAA7D-50AE-47BF-B7D9-EB4645193720")]
     public interface IPlaybackVideoFrame
     {
         [DispId(0xc9)]
@@ -188,39 +188,39 @@ namespace DraviNo
     {
     }
 
-    [ComImport, TypeLibType((short) 0x1040), Guid("51CA04A7-4438-4213-845C-74C65D7CCC2B")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("51CA04A7-4438-4213-845C-74C65D7CCC2B")]
     public interface Image
     {
     }
 
-    [ComImport, TypeLibType((short) 0x1040), Guid("801E8731-F5D5-4E53-BE8A-C4F9CA87D465")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("801E8731-F5D5-4E53-BE8A-C4F9CA87D465")]
     public interface AudioFrame
     {
     }
 
-    [ComImport, TypeLibType((short) 0x1040), Guid("903968E1-A520-4A04-9CED-161316A42084")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("903968E1-A520-4A04-9CED-161316A42084")]
     public interface PlaybackAudioFrame
     {
     }
 
-    [ComImport, TypeLibType((short) 0x1040), Guid("0EF66711-8AF4-4A0C-B70C-4CFB10833851")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("0EF66711-8AF4-4A0C-B70C-4CFB10833851")]
     public interface Device
     {
     }
 
-    [ComImport, TypeLibType((short) 0x1040), Guid("E35AB977-0BF2-4BC6-900E-B9FC0583A66E")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("E35AB977-0BF2-4BC6-900E-B9FC0583A66E")]
     public interface __PlaybackEvent
     {
     }
 
-    [ComImport, TypeLibType((short) 0x1040), Guid("7B5F0E8C-2E6B-4B8C-A698-E9A5676F32B2")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("7B5F0E8C-2E6B-4B8C-A698-E9A5676F32B2")]
     public interface VideoSourceManager
     {
         [DispId(0xc9)]
         VideoSources VideoSources { [MethodImpl(MethodImplOptions.InternalCall), DispId(0xc9)] [return: MarshalAs(UnmanagedType.Interface)] get; }
     }
 
-    [ComImport, InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType((short) 0x1000), Guid("C8D21AFD-CB3A-46BB-917C-743BB28549E3")]
+    [ComImport, InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FDispatchable), Guid("C8D21AFD-CB3A-46BB-917C-743BB28549E3")]
     public interface IVideoSourceManagerEvents
     {
     }
