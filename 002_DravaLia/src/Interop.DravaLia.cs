@@ -159,9 +159,9 @@ namespace DravaLia
     [global::System.Runtime.InteropServices.ComEventInterface(typeof(global::DravaLia.IBelvonoVideoMonitorEvents), typeof(global::DravaLia.IBelvonoVideoMonitorEvents_EventProvider))]
     public interface IBelvonoVideoMonitorEvents_Event
     {
-        void add_OnActivate(global::DravaLia.IBelvonoVideoMonitorEvents_OnActivateEventHandler aonactivateeventhandler);
+        void add_OnActivate(global::DravaLia.IBelvonoVideoMonitorEvents_OnActivateEventHandler handler);
         
-        void remove_OnActivate(global::DravaLia.IBelvonoVideoMonitorEvents_OnActivateEventHandler aonactivateeventhandler);
+        void remove_OnActivate(global::DravaLia.IBelvonoVideoMonitorEvents_OnActivateEventHandler handler);
     }
 }
 
@@ -227,10 +227,10 @@ namespace DravaLia
         public virtual extern void ReleaseReference();
         
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        public virtual extern void add_OnActivate(global::DravaLia.IBelvonoVideoMonitorEvents_OnActivateEventHandler aonactivateeventhandler);
+        public virtual extern void add_OnActivate(global::DravaLia.IBelvonoVideoMonitorEvents_OnActivateEventHandler handler);
         
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        public virtual extern void remove_OnActivate(global::DravaLia.IBelvonoVideoMonitorEvents_OnActivateEventHandler aonactivateeventhandler);
+        public virtual extern void remove_OnActivate(global::DravaLia.IBelvonoVideoMonitorEvents_OnActivateEventHandler handler);
     }
 }
 #pragma warning restore 1591

@@ -16,7 +16,7 @@ namespace DraviNo
             global::System.Runtime.InteropServices.ComTypes.IConnectionPoint pConnectionPoint = null;
             global::System.Guid IID_IVideoSourceManagerEvents = new global::System.Guid(new byte[]{0xFD,0x1A,0xD2,0xC8,0x3A,0xCB,0xBB,0x46,0x91,0x7C,0x74,0x3B,0xB2,0x85,0x49,0xE3});
             m_ConnectionPointContainer.FindConnectionPoint(ref IID_IVideoSourceManagerEvents, out pConnectionPoint);
-            m_ConnectionPoint = (global::System.Runtime.InteropServices.ComTypes.IConnectionPoint)pConnectionPoint;
+            m_ConnectionPoint = pConnectionPoint;
             m_aEventSinkHelpers = new global::System.Collections.ArrayList();
         }
     
@@ -51,7 +51,7 @@ namespace DraviNo
             global::System.Runtime.InteropServices.ComTypes.IConnectionPoint pConnectionPoint = null;
             global::System.Guid IID_IAlarmManagerEvents = new global::System.Guid(new byte[]{0xFD,0xED,0x6D,0x94,0xF4,0x55,0xAD,0x4F,0x8B,0x67,0x3F,0x52,0x71,0xD9,0xA7,0x06});
             m_ConnectionPointContainer.FindConnectionPoint(ref IID_IAlarmManagerEvents, out pConnectionPoint);
-            m_ConnectionPoint = (global::System.Runtime.InteropServices.ComTypes.IConnectionPoint)pConnectionPoint;
+            m_ConnectionPoint = pConnectionPoint;
             m_aEventSinkHelpers = new global::System.Collections.ArrayList();
         }
     

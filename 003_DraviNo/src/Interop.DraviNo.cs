@@ -34,12 +34,12 @@ namespace DraviNo {
         /// Connection cookie for this sink. Zero means it has not been advised yet.
         /// </summary>
         public int m_dwCookie;
-        public void OnEventReceived(Event b) {
+        public void OnEventReceived(Event Event) {
             // COM can call in after the handler has been cleared. Without this check the call
             // would throw NullReferenceException, and the exception would reach the native caller
             // as a failure HRESULT.
             if ((this.m_OnEventReceivedDelegate != null)) {
-                this.m_OnEventReceivedDelegate(b);
+                this.m_OnEventReceivedDelegate(Event);
             }
         }
         
