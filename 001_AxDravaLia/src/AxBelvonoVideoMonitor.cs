@@ -93,8 +93,7 @@ namespace AxDravaLia
       }
       // The return value is passed through unchanged; 1 means the source was set, and the wrapper
       // does not check it.
-      int result = this.ocx.SetVideoSource(videoSource);
-      return result;
+      return this.ocx.SetVideoSource(videoSource);
     }
 
     /// <summary>
@@ -110,8 +109,7 @@ namespace AxDravaLia
       }
       // A result of 1 means playback started; the caller must check it, because a failure is not
       // raised as an exception.
-      int result = this.ocx.Start();
-      return result;
+      return this.ocx.Start();
     }
 
     /// <summary>
@@ -153,8 +151,7 @@ namespace AxDravaLia
       }
       // Only meaningful after playback, since it reports whether DirectX was used while playing
       // video.
-      bool result = this.ocx.IsDirectXUsed();
-      return result;
+      return this.ocx.IsDirectXUsed();
     }
 
     /// <summary>

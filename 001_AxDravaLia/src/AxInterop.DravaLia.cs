@@ -18,9 +18,8 @@ namespace AxDravaLia
 
         public virtual void OnActivate()
         {
-            System.EventArgs e = new System.EventArgs();
             // Handlers receive the wrapper control as sender, not this sink.
-            parent.RaiseOnOnActivate(parent, e);
+            parent.RaiseOnOnActivate(parent, new System.EventArgs());
         }
         #endregion
     }
