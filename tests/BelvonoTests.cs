@@ -20,7 +20,7 @@ namespace VideoSDK.Tests
         {
             MainForm form = Ui.Show<MainForm>();
             Ui.Find<Button>(form, "btConnect").PerformClick();
-            Assert.Equal("Connected", Ui.Find<Label>(form, "label6").Text);
+            Assert.Equal("Connected", Ui.Find<Label>(form, "lbStatus").Text);
             return form;
         }
 
@@ -37,7 +37,7 @@ namespace VideoSDK.Tests
             Type program = typeof(MainForm).Assembly.GetType("Belvono.Program");
             Ui.RunMain<MainForm>(() => Ui.Call(program, "Main"), form =>
             {
-                Assert.Equal("Not connected", Ui.Find<Label>(form, "label6").Text);
+                Assert.Equal("Not connected", Ui.Find<Label>(form, "lbStatus").Text);
                 Assert.False(Ui.Find<Button>(form, "btDisconnect").Enabled);
                 Assert.Equal(new Size(662, 183), Ui.Find<PictureBox>(form, "pbBanner").Image.Size);
                 Assert.NotNull(form.Icon);
@@ -48,7 +48,7 @@ namespace VideoSDK.Tests
         public void ConnectFillsTheCameraLists()
         {
             MainForm form = Connected();
-            Assert.Equal(Color.Green, Ui.Find<Label>(form, "label6").ForeColor);
+            Assert.Equal(Color.Green, Ui.Find<Label>(form, "lbStatus").ForeColor);
             foreach (string list in CameraLists)
                 Assert.Equal(new[] { "Entrance", "Car park", "Lobby" }, Combo(form, list).Items.Cast<string>());
             Assert.False(Ui.Find<Button>(form, "btConnect").Enabled);
@@ -63,7 +63,7 @@ namespace VideoSDK.Tests
             MainForm form = Ui.Show<MainForm>();
             Ui.Find<TextBox>(form, "tbPassword").Text = "Admin";
             Ui.Find<Button>(form, "btConnect").PerformClick();
-            Assert.Equal("Connection failed", Ui.Find<Label>(form, "label6").Text);
+            Assert.Equal("Connection failed", Ui.Find<Label>(form, "lbStatus").Text);
             Assert.True(Ui.Find<Button>(form, "btConnect").Enabled);
             Assert.False(Ui.Find<Button>(form, "btDisconnect").Enabled);
             Assert.Empty(Combo(form, "cbNonVisualCamera").Items);
@@ -75,7 +75,7 @@ namespace VideoSDK.Tests
         {
             MainForm form = Connected();
             Ui.Find<Button>(form, "btDisconnect").PerformClick();
-            Assert.Equal("Disconnected", Ui.Find<Label>(form, "label6").Text);
+            Assert.Equal("Disconnected", Ui.Find<Label>(form, "lbStatus").Text);
             Assert.True(Ui.Find<Button>(form, "btConnect").Enabled);
             foreach (string list in CameraLists)
                 Assert.Empty(Combo(form, list).Items);
@@ -243,7 +243,7 @@ namespace VideoSDK.Tests
             MainForm form = Connected();
             // Handing the camera to the ActiveX monitor throws here: Mono hosts no ActiveX.
             Assert.Throws<AxHost.InvalidActiveXStateException>(() => Combo(form, "cbPTZCamera").SelectedIndex = 1);
-            foreach (string move in new[] { "button5_Click", "button6_Click", "button3_Click", "button4_Click", "button7_Click", "button8_Click" })
+            foreach (string move in new[] { "btUp_Click", "btDown_Click", "btLeft_Click", "btRight_Click", "btZoomIn_Click", "btZoomOut_Click" })
                 Ui.Call(form, move, null, EventArgs.Empty);
             Ui.Find<TextBox>(form, "tbPresetName").Text = "Door";
             Ui.Call(form, "btAddPreset_Click", null, EventArgs.Empty);

@@ -33,7 +33,7 @@ namespace Belvono
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(MainForm));
             this.Connection = new System.Windows.Forms.TabPage();
             this.gbStatus = new System.Windows.Forms.GroupBox();
-            this.label6 = new System.Windows.Forms.Label();
+            this.lbStatus = new System.Windows.Forms.Label();
             this.btConnect = new System.Windows.Forms.Button();
             this.btDisconnect = new System.Windows.Forms.Button();
             this.gbConnect = new System.Windows.Forms.GroupBox();
@@ -65,12 +65,12 @@ namespace Belvono
             this.label2 = new System.Windows.Forms.Label();
             this.btAddPreset = new System.Windows.Forms.Button();
             this.cbPresets = new System.Windows.Forms.ComboBox();
-            this.button8 = new System.Windows.Forms.Button();
-            this.button7 = new System.Windows.Forms.Button();
-            this.button6 = new System.Windows.Forms.Button();
-            this.button5 = new System.Windows.Forms.Button();
-            this.button4 = new System.Windows.Forms.Button();
-            this.button3 = new System.Windows.Forms.Button();
+            this.btZoomOut = new System.Windows.Forms.Button();
+            this.btZoomIn = new System.Windows.Forms.Button();
+            this.btDown = new System.Windows.Forms.Button();
+            this.btUp = new System.Windows.Forms.Button();
+            this.btRight = new System.Windows.Forms.Button();
+            this.btLeft = new System.Windows.Forms.Button();
             this.gbPTZCamera = new System.Windows.Forms.GroupBox();
             this.button1 = new System.Windows.Forms.Button();
             this.button2 = new System.Windows.Forms.Button();
@@ -163,7 +163,7 @@ namespace Belvono
             // 
             // gbStatus
             // 
-            this.gbStatus.Controls.Add(this.label6);
+            this.gbStatus.Controls.Add(this.lbStatus);
             this.gbStatus.Controls.Add(this.btConnect);
             this.gbStatus.Controls.Add(this.btDisconnect);
             this.gbStatus.Location = new System.Drawing.Point(8, 542);
@@ -172,15 +172,15 @@ namespace Belvono
             this.gbStatus.TabIndex = 15;
             this.gbStatus.TabStop = false;
             // 
-            // label6
+            // lbStatus
             // 
-            this.label6.ForeColor = System.Drawing.Color.Red;
-            this.label6.Location = new System.Drawing.Point(445, 19);
-            this.label6.Name = "label6";
-            this.label6.Size = new System.Drawing.Size(187, 23);
-            this.label6.TabIndex = 15;
-            this.label6.Text = "Not connected";
-            this.label6.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.lbStatus.ForeColor = System.Drawing.Color.Red;
+            this.lbStatus.Location = new System.Drawing.Point(445, 19);
+            this.lbStatus.Name = "lbStatus";
+            this.lbStatus.Size = new System.Drawing.Size(187, 23);
+            this.lbStatus.TabIndex = 15;
+            this.lbStatus.Text = "Not connected";
+            this.lbStatus.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
             // btConnect
             // 
@@ -457,12 +457,12 @@ namespace Belvono
             this.gbPTZControl.Controls.Add(this.label2);
             this.gbPTZControl.Controls.Add(this.btAddPreset);
             this.gbPTZControl.Controls.Add(this.cbPresets);
-            this.gbPTZControl.Controls.Add(this.button8);
-            this.gbPTZControl.Controls.Add(this.button7);
-            this.gbPTZControl.Controls.Add(this.button6);
-            this.gbPTZControl.Controls.Add(this.button5);
-            this.gbPTZControl.Controls.Add(this.button4);
-            this.gbPTZControl.Controls.Add(this.button3);
+            this.gbPTZControl.Controls.Add(this.btZoomOut);
+            this.gbPTZControl.Controls.Add(this.btZoomIn);
+            this.gbPTZControl.Controls.Add(this.btDown);
+            this.gbPTZControl.Controls.Add(this.btUp);
+            this.gbPTZControl.Controls.Add(this.btRight);
+            this.gbPTZControl.Controls.Add(this.btLeft);
             this.gbPTZControl.Location = new System.Drawing.Point(272, 493);
             this.gbPTZControl.Name = "gbPTZControl";
             this.gbPTZControl.Size = new System.Drawing.Size(375, 100);
@@ -507,65 +507,65 @@ namespace Belvono
             this.cbPresets.TabIndex = 18;
             this.cbPresets.SelectedIndexChanged += new System.EventHandler(this.cbPresets_SelectedIndexChanged);
             // 
-            // button8
+            // btZoomOut
             // 
-            this.button8.Location = new System.Drawing.Point(130, 55);
-            this.button8.Name = "button8";
-            this.button8.Size = new System.Drawing.Size(40, 23);
-            this.button8.TabIndex = 5;
-            this.button8.Text = "-";
-            this.button8.UseVisualStyleBackColor = true;
-            this.button8.Click += new System.EventHandler(this.button8_Click);
+            this.btZoomOut.Location = new System.Drawing.Point(130, 55);
+            this.btZoomOut.Name = "btZoomOut";
+            this.btZoomOut.Size = new System.Drawing.Size(40, 23);
+            this.btZoomOut.TabIndex = 5;
+            this.btZoomOut.Text = "-";
+            this.btZoomOut.UseVisualStyleBackColor = true;
+            this.btZoomOut.Click += new System.EventHandler(this.btZoomOut_Click);
             // 
-            // button7
+            // btZoomIn
             // 
-            this.button7.Location = new System.Drawing.Point(130, 19);
-            this.button7.Name = "button7";
-            this.button7.Size = new System.Drawing.Size(40, 23);
-            this.button7.TabIndex = 4;
-            this.button7.Text = "+";
-            this.button7.UseVisualStyleBackColor = true;
-            this.button7.Click += new System.EventHandler(this.button7_Click);
+            this.btZoomIn.Location = new System.Drawing.Point(130, 19);
+            this.btZoomIn.Name = "btZoomIn";
+            this.btZoomIn.Size = new System.Drawing.Size(40, 23);
+            this.btZoomIn.TabIndex = 4;
+            this.btZoomIn.Text = "+";
+            this.btZoomIn.UseVisualStyleBackColor = true;
+            this.btZoomIn.Click += new System.EventHandler(this.btZoomIn_Click);
             // 
-            // button6
+            // btDown
             // 
-            this.button6.Location = new System.Drawing.Point(44, 61);
-            this.button6.Name = "button6";
-            this.button6.Size = new System.Drawing.Size(44, 23);
-            this.button6.TabIndex = 3;
-            this.button6.Text = "Down";
-            this.button6.UseVisualStyleBackColor = true;
-            this.button6.Click += new System.EventHandler(this.button6_Click);
+            this.btDown.Location = new System.Drawing.Point(44, 61);
+            this.btDown.Name = "btDown";
+            this.btDown.Size = new System.Drawing.Size(44, 23);
+            this.btDown.TabIndex = 3;
+            this.btDown.Text = "Down";
+            this.btDown.UseVisualStyleBackColor = true;
+            this.btDown.Click += new System.EventHandler(this.btDown_Click);
             // 
-            // button5
+            // btUp
             // 
-            this.button5.Location = new System.Drawing.Point(43, 19);
-            this.button5.Name = "button5";
-            this.button5.Size = new System.Drawing.Size(44, 23);
-            this.button5.TabIndex = 2;
-            this.button5.Text = "Up";
-            this.button5.UseVisualStyleBackColor = true;
-            this.button5.Click += new System.EventHandler(this.button5_Click);
+            this.btUp.Location = new System.Drawing.Point(43, 19);
+            this.btUp.Name = "btUp";
+            this.btUp.Size = new System.Drawing.Size(44, 23);
+            this.btUp.TabIndex = 2;
+            this.btUp.Text = "Up";
+            this.btUp.UseVisualStyleBackColor = true;
+            this.btUp.Click += new System.EventHandler(this.btUp_Click);
             // 
-            // button4
+            // btRight
             // 
-            this.button4.Location = new System.Drawing.Point(84, 40);
-            this.button4.Name = "button4";
-            this.button4.Size = new System.Drawing.Size(40, 23);
-            this.button4.TabIndex = 1;
-            this.button4.Text = "Right";
-            this.button4.UseVisualStyleBackColor = true;
-            this.button4.Click += new System.EventHandler(this.button4_Click);
+            this.btRight.Location = new System.Drawing.Point(84, 40);
+            this.btRight.Name = "btRight";
+            this.btRight.Size = new System.Drawing.Size(40, 23);
+            this.btRight.TabIndex = 1;
+            this.btRight.Text = "Right";
+            this.btRight.UseVisualStyleBackColor = true;
+            this.btRight.Click += new System.EventHandler(this.btRight_Click);
             // 
-            // button3
+            // btLeft
             // 
-            this.button3.Location = new System.Drawing.Point(6, 40);
-            this.button3.Name = "button3";
-            this.button3.Size = new System.Drawing.Size(40, 23);
-            this.button3.TabIndex = 0;
-            this.button3.Text = "Left";
-            this.button3.UseVisualStyleBackColor = true;
-            this.button3.Click += new System.EventHandler(this.button3_Click);
+            this.btLeft.Location = new System.Drawing.Point(6, 40);
+            this.btLeft.Name = "btLeft";
+            this.btLeft.Size = new System.Drawing.Size(40, 23);
+            this.btLeft.TabIndex = 0;
+            this.btLeft.Text = "Left";
+            this.btLeft.UseVisualStyleBackColor = true;
+            this.btLeft.Click += new System.EventHandler(this.btLeft_Click);
             // 
             // gbPTZCamera
             // 
@@ -1095,7 +1095,7 @@ namespace Belvono
         private Label label7;
         private ComboBox cbNonVisualCamera;
         private GroupBox gbStatus;
-        private Label label6;
+        private Label lbStatus;
         private Button btConnect;
         private Button btDisconnect;
         private TabPage Event;
@@ -1152,12 +1152,12 @@ namespace Belvono
         private Label label1;
         private ComboBox cbPTZCamera;
         private GroupBox gbPTZControl;
-        private Button button6;
-        private Button button5;
-        private Button button4;
-        private Button button3;
-        private Button button8;
-        private Button button7;
+        private Button btDown;
+        private Button btUp;
+        private Button btRight;
+        private Button btLeft;
+        private Button btZoomOut;
+        private Button btZoomIn;
         private Label label2;
         private Button btAddPreset;
         private ComboBox cbPresets;

@@ -20,7 +20,7 @@ namespace Belvono
         /// Only touched inside setliveimage, which runs on the UI thread, so increments are not
         /// concurrent.
         /// </summary>
-        private int i = 0;              // counter of received live frames
+        private int framecount = 0;     // counter of received live frames
         private int monitoringID;
         /// <summary>
         /// -1 means no live monitoring session is running yet, so there is nothing to stop on the
@@ -48,8 +48,8 @@ namespace Belvono
         /// </summary>
         private void setliveimage(IVideoFrame VideoFrame, System.Drawing.Bitmap image)
         {
-            i++;
-            lbFrames.Text = "frames: " + i.ToString();
+            framecount++;
+            lbFrames.Text = "frames: " + framecount.ToString();
             pbNonVisual.Image = image;
         }
 
@@ -332,7 +332,7 @@ namespace Belvono
             }
             catch (COMException)
             {
-                label6.Text = "Connection failed";
+                lbStatus.Text = "Connection failed";
                 return;
             }
             myvideosourcemanager = mysiteconnection.VideoSourceManager;
@@ -350,8 +350,8 @@ namespace Belvono
             gbExpertPlaybackCamera.Enabled = true;
             gbPTZCamera.Enabled = true;
 
-            label6.Text = "Connected";
-            label6.ForeColor = Color.Green;
+            lbStatus.Text = "Connected";
+            lbStatus.ForeColor = Color.Green;
             for (int i = 0; i < myvideosourcemanager.VideoSources.Count; i++)
             {
                 string name = myvideosourcemanager.VideoSources.get_VideoSource(i).DisplayName;
@@ -382,8 +382,8 @@ namespace Belvono
                 gbPTZCamera.Enabled = false;
                 gbPTZControl.Enabled = false;
 
-                label6.Text = "Disconnected";
-                label6.ForeColor = Color.Red;
+                lbStatus.Text = "Disconnected";
+                lbStatus.ForeColor = Color.Red;
                 cbNonVisualCamera.Items.Clear();
                 cbVisualCamera.Items.Clear();
                 cbSimplePlaybackCamera.Items.Clear();
@@ -517,7 +517,7 @@ namespace Belvono
         }
 
 
-        private void button5_Click(object sender, EventArgs e)
+        private void btUp_Click(object sender, EventArgs e)
         {
             // Each move button sends a motion command and then a zero command, so a click gives a
             // short step rather than continuous motion.
@@ -530,33 +530,33 @@ namespace Belvono
         }
 
 
-        private void button6_Click(object sender, EventArgs e)
+        private void btDown_Click(object sender, EventArgs e)
         {
             myvideosourcemanager.VideoSources.get_VideoSource(cbPTZCamera.SelectedIndex).PTZControl.PanTilt(0, 100);
             myvideosourcemanager.VideoSources.get_VideoSource(cbPTZCamera.SelectedIndex).PTZControl.PanTilt(0, 0);
         }
 
-        private void button3_Click(object sender, EventArgs e)
+        private void btLeft_Click(object sender, EventArgs e)
         {
             // Negative pan is wired to Left, positive to Right.
             myvideosourcemanager.VideoSources.get_VideoSource(cbPTZCamera.SelectedIndex).PTZControl.PanTilt(-100, 0);
             myvideosourcemanager.VideoSources.get_VideoSource(cbPTZCamera.SelectedIndex).PTZControl.PanTilt(0, 0);
         }
 
-        private void button4_Click(object sender, EventArgs e)
+        private void btRight_Click(object sender, EventArgs e)
         {
             myvideosourcemanager.VideoSources.get_VideoSource(cbPTZCamera.SelectedIndex).PTZControl.PanTilt(100, 0);
             myvideosourcemanager.VideoSources.get_VideoSource(cbPTZCamera.SelectedIndex).PTZControl.PanTilt(0, 0);
         }
 
-        private void button7_Click(object sender, EventArgs e)
+        private void btZoomIn_Click(object sender, EventArgs e)
         {
             // Positive zoom is wired to "+", negative to "-".
             myvideosourcemanager.VideoSources.get_VideoSource(cbPTZCamera.SelectedIndex).PTZControl.Zoom(100);
             myvideosourcemanager.VideoSources.get_VideoSource(cbPTZCamera.SelectedIndex).PTZControl.Zoom(0);
         }
 
-        private void button8_Click(object sender, EventArgs e)
+        private void btZoomOut_Click(object sender, EventArgs e)
         {
             myvideosourcemanager.VideoSources.get_VideoSource(cbPTZCamera.SelectedIndex).PTZControl.Zoom(-100);
             myvideosourcemanager.VideoSources.get_VideoSource(cbPTZCamera.SelectedIndex).PTZControl.Zoom(0);
