@@ -590,59 +590,406 @@ namespace DraviNo {
         
         ftgFemale = 2,
     }
+}
+
+namespace DraviNo
+{
+    using System;
+    using System.Runtime.CompilerServices;
+    using System.Runtime.InteropServices;
+
     /// <summary>
-    /// Dual interface: declaration order defines the vtable slots. Reordering or inserting members
-    /// breaks early-bound calls even if the DispIds stay the same.
+    /// Sequential layout with 4-byte packing mirrors the native struct; reordering, adding or
+    /// removing fields would shift every later field when marshalled.
     /// </summary>
-    [System.Runtime.InteropServices.ComImportAttribute()]
-    [System.Runtime.InteropServices.GuidAttribute("F56C2C84-C7B4-4BE0-9DC8-FA13FE269B05")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
-    public interface IANPRGroups {
-        
-        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        [System.Runtime.InteropServices.DispIdAttribute(203)]
-        ANPRGroupItem GetGroup([System.Runtime.InteropServices.In()]  int ID);
-        
-        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        [System.Runtime.InteropServices.DispIdAttribute(204)]
-        void SetGroup([System.Runtime.InteropServices.In()]  ANPRGroupItem Group);
-        
-        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        [System.Runtime.InteropServices.DispIdAttribute(205)]
-        void Refresh();
+    [StructLayout(LayoutKind.Sequential, Pack=4), Guid("09B05BA3-8F8A-48FD-A95B-479C159C6036")]
+    public struct MetaDataFaceTrackerFace
+    {
+        /// <summary>
+        /// Tracked and IsFrontal are ints rather than bool so each stays 4 bytes wide and matches
+        /// the native layout.
+        /// </summary>
+        public int Tracked;
+        public int TrackID;
+        public int Age;
+        public FaceTrackerGenderEnum Gender;
+        public int IsFrontal;
+        public int TotalTimeInMS;
+        public int FrontalTimeInMS;
+        public int LeftViewTimeInMS;
+        public int RightViewTimeInMS;
+        public int RotationDegree;
+        /// <summary>
+        /// X1..Y4 are the four corner points of the face region, kept as separate ints so the
+        /// layout stays flat.
+        /// </summary>
+        public int X1;
+        public int Y1;
+        public int X2;
+        public int Y2;
+        public int X3;
+        public int Y3;
+        public int X4;
+        public int Y4;
     }
-    
+
+    [Guid("C79891B3-3ADF-44F9-AD9B-5FFEC135E52E")]
+    public enum MetaDataTypeEnum
+    {
+        mdtUnknown,
+        mdtFaceTracker
+    }
+
+    [ComImport, ClassInterface(ClassInterfaceType.None), Guid("84137A06-239E-4BFF-9D3E-9733C6889FEE")]
+    public class MonitorModuleManagerClass : IMonitorModuleManager, MonitorModuleManager
+    {
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0xc9)]
+        public virtual extern int GetMonitorCount();
+        [DispId(0xca), MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        public virtual extern string GetMonitorName([In] int Index, out Guid MonitorID);
+        [DispId(0xcb), MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void Refresh();
+        /// <summary>
+        /// Both IDs are passed by reference in both directions, so callers must supply variables
+        /// rather than values.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(204)]
+        public virtual extern void SetView([In, Out] ref Guid MonitorID, [In, Out] ref Guid ViewID);
+    }
+
     /// <summary>
-    /// Dual interface: member order is the vtable order, and each DispId must equal the one on
-    /// ANPRListClass.
+    /// IPAddress is marshalled as a BSTR, so the native side receives a length-prefixed COM string.
     /// </summary>
-    [System.Runtime.InteropServices.ComImportAttribute()]
-    [System.Runtime.InteropServices.GuidAttribute("874D3FC4-4468-4788-90FC-C4A250412602")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
-    public interface IANPRList {
-        
-        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        [System.Runtime.InteropServices.DispIdAttribute(203)]
-        void Add([System.Runtime.InteropServices.In()]  ANPRItem AItem);
-        
-        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        [System.Runtime.InteropServices.DispIdAttribute(204)]
-        void Delete([System.Runtime.InteropServices.In()]  [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string ANumberPlate);
-        
-        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        [System.Runtime.InteropServices.DispIdAttribute(205)]
-        void DeleteColorANPR([System.Runtime.InteropServices.In()]  [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string ANumberPlate, [System.Runtime.InteropServices.In()]  ANPRColorEnum ATextColor, [System.Runtime.InteropServices.In()]  ANPRColorEnum ABackGroundColor);
-        
-        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        [System.Runtime.InteropServices.DispIdAttribute(206)]
-        void Refresh();
-        
-        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        [System.Runtime.InteropServices.DispIdAttribute(207)]
-        void DeleteFromGroup([System.Runtime.InteropServices.In()]  [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string ANumberPlate, [System.Runtime.InteropServices.In()]  int AANPRGroupID);
-        
-        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        [System.Runtime.InteropServices.DispIdAttribute(208)]
-        void DeleteColorANPRFromGroup([System.Runtime.InteropServices.In()]  [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string ANumberPlate, [System.Runtime.InteropServices.In()]  ANPRColorEnum ATextColor, [System.Runtime.InteropServices.In()]  ANPRColorEnum ABackGroundColor, [System.Runtime.InteropServices.In()]  int AANPRGroupID);
+    [StructLayout(LayoutKind.Sequential, Pack=4), Guid("2C3B7FC7-CB0F-4E62-82FA-20A26BBE31BB")]
+    public struct NetworkAddress
+    {
+        [MarshalAs(UnmanagedType.BStr)]
+        public string IPAddress;
+        public int TCPPort;
+    }
+
+    [Guid("D8B628A0-0EBF-4150-8875-AC754A1B7B32")]
+    public enum PixelFormat
+    {
+        pfGray,
+        pfRGB32,
+        pfYUV,
+        pfYUYV,
+        pfUYVY
+    }
+
+    [ComImport, Guid("71EA2FB7-9483-42AA-B67A-B1B930BB7A03"), ClassInterface(ClassInterfaceType.None)]
+    public class PlaybackManagerClass : IPlaybackManager, PlaybackManager
+    {
+        [DispId(0xc9), MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void Play([In] DateTime StartTime);
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0xca)]
+        public virtual extern void Stop();
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0xcc)]
+        public virtual extern void AddVideoSource([In, MarshalAs(UnmanagedType.Interface)] VideoSource VideoSource);
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0xcd)]
+        public virtual extern void RemoveVideoSource([In, MarshalAs(UnmanagedType.Interface)] VideoSource VideoSource);
+        [DispId(0xce), MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void Locate([In] DateTime TargetTime);
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0xcf)]
+        public virtual extern void StepForward();
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0xd0)]
+        public virtual extern void StepBackward();
+        /// <summary>
+        /// Hidden in the type library but still callable; loops playback between LoopStart and
+        /// LoopEnd until __DisableLooping is called.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0xd1), TypeLibFunc(TypeLibFuncFlags.FHidden)]
+        public virtual extern void __EnableLooping([In] DateTime LoopStart, [In] DateTime LoopEnd);
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(211)]
+        public virtual extern void AddDetector([In, MarshalAs(UnmanagedType.Interface)] IDetector Detector);
+        [DispId(0xd4), MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void RemoveDetector([In, MarshalAs(UnmanagedType.Interface)] IDetector Detector);
+        /// <summary>
+        /// Events is an out parameter filled by the native side with up to EventCount events after
+        /// StartTime.
+        /// </summary>
+        [DispId(210), MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void GetEventListForward([In] DateTime StartTime, [In] int EventCount, [MarshalAs(UnmanagedType.Interface)] out Events Events);
+        [DispId(0xd7), MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void GetEventListBackward([In] DateTime StartTime, [In] int EventCount, [MarshalAs(UnmanagedType.Interface)] out Events Events);
+        /// <summary>
+        /// DisplayHeight sets how many density buckets the span from StartTime to EndTime is split
+        /// into for drawing.
+        /// </summary>
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0xd8), MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void __GetVideoEventDensity([In, MarshalAs(UnmanagedType.Interface)] VideoSource VideoSource, [In] DateTime StartTime, [In] DateTime EndTime, [In] int DisplayHeight, [MarshalAs(UnmanagedType.Interface)] out __EventDensity Density);
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0xd9), MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void __GetDetectorEventDensity([In, MarshalAs(UnmanagedType.Interface)] IDetector Detector, [In] DateTime StartTime, [In] DateTime EndTime, [In] int DisplayHeight, [MarshalAs(UnmanagedType.Interface)] out __EventDensity Density);
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0xda), MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void __DisableLooping();
+        /// <summary>
+        /// Only one video callback is held at a time; UserData is handed back with each delivered
+        /// frame.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(220)]
+        public virtual extern void SetVideoCallback([In, MarshalAs(UnmanagedType.Interface)] IPlaybackVideoCallback Callback, [In] int UserData);
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0xdd)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        public virtual extern PlaybackVideoFrame GetFrameByTime([In] Guid ACameraID, [In] DateTime ATime);
+    }
+
+    [Guid("0DC5E723-0A47-4946-9449-5A6CB32DA548")]
+    public enum PlaybackSpeedEnum
+    {
+        pbs1x = 1,
+        pbs2x = 2,
+        pbs4x = 4,
+        pbs10x = 10,
+        pbs20x = 20,
+        pbs30x = 30
+    }
+
+    /// <summary>
+    /// Sequential with 4-byte packing so Width and Height line up with the native struct.
+    /// </summary>
+    [Guid("F18E5C6A-9644-4C9C-82A0-6E7D0BACAEC6"), StructLayout(LayoutKind.Sequential, Pack=4)]
+    public struct Resolution
+    {
+        public int Width;
+        public int Height;
+    }
+
+    [ComImport, ClassInterface(ClassInterfaceType.None), Guid("9D858E35-2CAE-42F1-A12E-A0A81D46E83F")]
+    public class SiteConnectionClass : ISiteConnection, SiteConnection
+    {
+        [DispId(0xc9)]
+        public virtual extern VideoSourceManager VideoSourceManager { [MethodImpl(MethodImplOptions.InternalCall), DispId(0xc9)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0xca)]
+        public virtual extern void Disconnect();
+        [DispId(0xcb)]
+        public virtual extern AlarmManager AlarmManager { [MethodImpl(MethodImplOptions.InternalCall), DispId(0xcb)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+        [DispId(0xcc)]
+        public virtual extern PlaybackManager PlaybackManager { [MethodImpl(MethodImplOptions.InternalCall), DispId(0xcc)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+        [DispId(0xcd), MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void Reconnect();
+    }
+
+    /// <summary>
+    /// FCanCreate marks this as the class to instantiate directly; site connections come from its
+    /// Connect method.
+    /// </summary>
+    [ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("162B7BB9-8474-4A32-80AD-74D5D6894385"), ClassInterface(ClassInterfaceType.None)]
+    public class SiteConnectorClass : ISiteConnector, SiteConnector
+    {
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0xc9)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        public virtual extern SiteConnection Connect([In, MarshalAs(UnmanagedType.BStr)] string IP, [In] int TCPPort, [MarshalAs(UnmanagedType.BStr), In] string LoginName, [MarshalAs(UnmanagedType.BStr), In] string Password);
+    }
+
+    [ComImport, ClassInterface(ClassInterfaceType.None), Guid("F5767BA6-E025-45D7-82C2-D79F58758528")]
+    public class VideoFrameClass : IVideoFrame, VideoFrame
+    {
+        [DispId(0xc9)]
+        public virtual extern VideoFrameType FrameType { [MethodImpl(MethodImplOptions.InternalCall), DispId(0xc9)] get; }
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0xcf)]
+        public virtual extern uint SaveToBitmap();
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(210)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        public virtual extern Image GetImage([In] int PixelFmt);
+        /// <summary>
+        /// ScaleDown is the reduction factor applied to the frame before the image is produced.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0xd3)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        public virtual extern Image GetImageScaleDown([In] int ScaleDown, [In] int PixelFmt);
+        [DispId(0xd4), MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        public virtual extern Image GetImageBySize([In] int TargetWidth, [In] int TargetHeight, [In] int PixelFmt);
+        /// <summary>
+        /// Takes the PixelFormat enum while the getters take a plain int; the int values passed to
+        /// the getters must match these enum values.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0xd0)]
+        public virtual extern void ReleaseImageByScaleDown([In] int ScaleDown, [In] PixelFormat PixelFmt);
+        [DispId(0xd6), MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        public virtual extern Image GetAvailableImageOrNil([In] int PixelFmt);
+    }
+
+    [Guid("22B8CAFF-0B76-425A-855C-581B09905F01")]
+    public enum VideoFrameLossType
+    {
+        vflLossOfCamera,
+        vflLossOfServer
+    }
+
+    [Guid("BA3FF33F-C74A-481C-89FB-AC4FD7BC4299")]
+    public enum VideoFrameType
+    {
+        vftImage,
+        vftLossOfSignal
+    }
+
+    /// <summary>
+    /// The runtime creates the COM object from this GUID, and the extern members forward to it, so
+    /// the GUID and every DispId must match the registered component exactly.
+    /// </summary>
+    [Guid("37D1CECF-0B73-4C43-815E-FEE3A70C5D47")]
+    [ClassInterface(ClassInterfaceType.None)]
+    [ComImport]
+    public class VideoSourceClass : IVideoSource, VideoSource
+    {
+        [DispId(201)]
+        public virtual extern Guid VideoSourceID { [MethodImpl(MethodImplOptions.InternalCall), DispId(201)] get; }
+
+        [DispId(202)]
+        public virtual extern string DisplayName { [MethodImpl(MethodImplOptions.InternalCall), DispId(202)] [return: MarshalAs(UnmanagedType.BStr)] get; }
+
+        [DispId(203)]
+        public virtual extern CameraPTZControl PTZControl { [MethodImpl(MethodImplOptions.InternalCall), DispId(203)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+
+        /// <summary>
+        /// The returned id is the handle that StopVideoMonitoring and EnableVideoMonitoringMetaData
+        /// expect.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(205)]
+        public virtual extern int StartVideoMonitoring([In, MarshalAs(UnmanagedType.Interface)] IVideoSourceMonitoringCallback Callback);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(206)]
+        public virtual extern void StopVideoMonitoring([In] int MonitoringID);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(207)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        public virtual extern VideoFrame GetStillImage();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(212)]
+        [return: MarshalAs(UnmanagedType.IUnknown)]
+        public virtual extern object CreateSourceFilter();
+
+        /// <summary>
+        /// The UserData value is passed back to the callback, so one callback object can serve
+        /// several playbacks.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(211)]
+        public virtual extern void StartVideoPlayback([In] DateTime StartTime, [In, MarshalAs(UnmanagedType.Interface)] IVideoSourcePlaybackCallback Callback, [In] int UserData);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(213)]
+        public virtual extern void StopVideoPlayback();
+
+        /// <summary>
+        /// The loop covers StartTime to EndTime, and playback continues until StopVideoPlayback is
+        /// called.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(214)]
+        public virtual extern void StartVideoPlaybackLoop([In] DateTime StartTime, [In] DateTime EndTime, [In, MarshalAs(UnmanagedType.Interface)] IVideoSourcePlaybackCallback Callback, [In] int UserData);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(216)]
+        public virtual extern int StartVideoMonitoring2([In, MarshalAs(UnmanagedType.Interface)] IVideoSourceMonitoringCallback2 Callback, [In] int UserData);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(217)]
+        public virtual extern void EnableVideoMonitoringMetaData([In] int MonitoringID, [In] bool EnableMetaData);
+
+        /// <summary>
+        /// Each returned playback object starts and stops on its own, separate from
+        /// StartVideoPlayback on this source.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(218)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        public virtual extern VideoSourcePlayback CreateVideoPlayback([In, MarshalAs(UnmanagedType.Interface)] IVideoSourcePlaybackCallback Callback, [In] int UserData);
+
+        /// <summary>
+        /// The result enum reports only whether the export was started; later progress reaches the
+        /// callback.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(219)]
+        public virtual extern ExportManagerResultEnum ExportToAviFileAsync([In] DateTime StartTime, [In] DateTime EndTime, [In, MarshalAs(UnmanagedType.BStr)] string TargetFileName, [In, MarshalAs(UnmanagedType.Interface)] IExportManagerCallback Callback);
+    }
+
+    [Guid("060BB47E-CF25-4505-844F-E7D05367B3A8")]
+    [ClassInterface(ClassInterfaceType.None)]
+    [ComImport]
+    public class VideoSourcePlaybackClass : IVideoSourcePlayback, VideoSourcePlayback
+    {
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(201)]
+        public virtual extern void Start([In] DateTime StartTime);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(202)]
+        public virtual extern void Stop();
+    }
+
+    [Guid("53CB0053-7C93-4338-97CF-01D5BCE96E0A")]
+    [ClassInterface(ClassInterfaceType.None)]
+    [ComImport]
+    public class VideoSourcesClass : IVideoSources, VideoSources
+    {
+        [DispId(201)]
+        public virtual extern int Count { [MethodImpl(MethodImplOptions.InternalCall), DispId(201)] get; }
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [SpecialName]
+        [DispId(202)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        public virtual extern VideoSource get_VideoSource([In] int Index);
+
+        /// <summary>
+        /// SpecialName marks this as a property getter, and the Guid goes by reference because the
+        /// COM signature takes a pointer.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [SpecialName]
+        [DispId(203)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        public virtual extern VideoSource get_VideoSourceByID([In] ref Guid VideoSourceID);
+    }
+
+    [Guid("C81B6D34-1636-413B-A643-24410F3C5439")]
+    [ClassInterface(ClassInterfaceType.None)]
+    [ComImport]
+    public class ViewManagerClass : IViewManager, ViewManager
+    {
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(201)]
+        public virtual extern int GetViewCount();
+
+        /// <summary>
+        /// Index should lie from zero to GetViewCount minus one; the view id comes back through the
+        /// out parameter.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(202)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        public virtual extern string GetViewName([In] int Index, [Out] out Guid ViewID);
+
+        /// <summary>
+        /// Call Refresh before reading views so that the count and the names come from the same
+        /// snapshot.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(203)]
+        public virtual extern void Refresh();
+    }
+
+    /// <summary>
+    /// FCanCreate lets callers create this class directly with new, unlike the other classes here.
+    /// </summary>
+    [Guid("67003B39-633B-4029-B0DD-F70258C0B501")]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
+    [ClassInterface(ClassInterfaceType.None)]
+    [ComImport]
+    public class VirtualCoordinateUtilsClass : IVirtualCoordinateUtils, VirtualCoordinateUtils
+    {
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(201)]
+        public virtual extern int ConvertVirtualToPixel([In] int VirtualCoord, [In] int ImageWidth);
     }
 }

@@ -4,6 +4,62 @@ namespace DraviNo
 {
 
     /// <summary>
+    /// Dual interface: declaration order defines the vtable slots. Reordering or inserting members
+    /// breaks early-bound calls even if the DispIds stay the same.
+    /// </summary>
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("F56C2C84-C7B4-4BE0-9DC8-FA13FE269B05")]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
+    public interface IANPRGroups {
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.DispIdAttribute(203)]
+        ANPRGroupItem GetGroup([System.Runtime.InteropServices.In()]  int ID);
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.DispIdAttribute(204)]
+        void SetGroup([System.Runtime.InteropServices.In()]  ANPRGroupItem Group);
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.DispIdAttribute(205)]
+        void Refresh();
+    }
+    
+    /// <summary>
+    /// Dual interface: member order is the vtable order, and each DispId must equal the one on
+    /// ANPRListClass.
+    /// </summary>
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("874D3FC4-4468-4788-90FC-C4A250412602")]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
+    public interface IANPRList {
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.DispIdAttribute(203)]
+        void Add([System.Runtime.InteropServices.In()]  ANPRItem AItem);
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.DispIdAttribute(204)]
+        void Delete([System.Runtime.InteropServices.In()]  [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string ANumberPlate);
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.DispIdAttribute(205)]
+        void DeleteColorANPR([System.Runtime.InteropServices.In()]  [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string ANumberPlate, [System.Runtime.InteropServices.In()]  ANPRColorEnum ATextColor, [System.Runtime.InteropServices.In()]  ANPRColorEnum ABackGroundColor);
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.DispIdAttribute(206)]
+        void Refresh();
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.DispIdAttribute(207)]
+        void DeleteFromGroup([System.Runtime.InteropServices.In()]  [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string ANumberPlate, [System.Runtime.InteropServices.In()]  int AANPRGroupID);
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.InteropServices.DispIdAttribute(208)]
+        void DeleteColorANPRFromGroup([System.Runtime.InteropServices.In()]  [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string ANumberPlate, [System.Runtime.InteropServices.In()]  ANPRColorEnum ATextColor, [System.Runtime.InteropServices.In()]  ANPRColorEnum ABackGroundColor, [System.Runtime.InteropServices.In()]  int AANPRGroupID);
+    }
+
+    /// <summary>
     /// Dual interface: flagged both dual and dispatchable. The runtime
     /// calls these members through vtable slots in declaration order. Reordering, inserting or
     /// removing a member shifts every later slot and calls the wrong native function.
@@ -624,6 +680,264 @@ namespace DraviNo
         [System.Runtime.InteropServices.DispIdAttribute(214)]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
         Image GetAvailableImageOrNil([System.Runtime.InteropServices.InAttribute()] int PixelFmt);
+    }
+}
+
+namespace DraviNo
+{
+    using System;
+    using System.Runtime.CompilerServices;
+    using System.Runtime.InteropServices;
+
+    [ComImport, Guid("B5E1C5D8-638D-441E-A7B7-4D8D78C06F0D"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
+    public interface IVideoSource
+    {
+        [DispId(0xc9)]
+        Guid VideoSourceID { [MethodImpl(MethodImplOptions.InternalCall), DispId(0xc9)] get; }
+        /// <summary>
+        /// The camera's name, as the site's camera lists show it.
+        /// </summary>
+        [DispId(0xca)]
+        string DisplayName { [MethodImpl(MethodImplOptions.InternalCall), DispId(0xca)] [return: MarshalAs(UnmanagedType.BStr)] get; }
+        /// <summary>
+        /// Null for a fixed camera.
+        /// </summary>
+        [DispId(0xcb)]
+        CameraPTZControl PTZControl { [MethodImpl(MethodImplOptions.InternalCall), DispId(0xcb)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+        /// <summary>
+        /// Returns an ID that identifies this monitoring session; pass the same value to
+        /// StopVideoMonitoring and EnableVideoMonitoringMetaData.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0xcd)]
+        int StartVideoMonitoring([In, MarshalAs(UnmanagedType.Interface)] IVideoSourceMonitoringCallback Callback);
+        [DispId(0xce), MethodImpl(MethodImplOptions.InternalCall)]
+        void StopVideoMonitoring([In] int MonitoringID);
+        [DispId(0xcf), MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        VideoFrame GetStillImage();
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0xd4)]
+        [return: MarshalAs(UnmanagedType.IUnknown)]
+        object CreateSourceFilter();
+        /// <summary>
+        /// UserData is passed back in each OnPlaybackVideoReceived call so a shared callback can
+        /// tell playback sessions apart.
+        /// </summary>
+        [DispId(0xd3), MethodImpl(MethodImplOptions.InternalCall)]
+        void StartVideoPlayback([In] DateTime StartTime, [In, MarshalAs(UnmanagedType.Interface)] IVideoSourcePlaybackCallback Callback, [In] int UserData);
+        [DispId(0xd5), MethodImpl(MethodImplOptions.InternalCall)]
+        void StopVideoPlayback();
+        /// <summary>
+        /// Frames are delivered through the callback for the span from StartTime to EndTime.
+        /// </summary>
+        [DispId(0xd6), MethodImpl(MethodImplOptions.InternalCall)]
+        void StartVideoPlaybackLoop([In] DateTime StartTime, [In] DateTime EndTime, [In, MarshalAs(UnmanagedType.Interface)] IVideoSourcePlaybackCallback Callback, [In] int UserData);
+        [DispId(0xd8), MethodImpl(MethodImplOptions.InternalCall)]
+        int StartVideoMonitoring2([In, MarshalAs(UnmanagedType.Interface)] IVideoSourceMonitoringCallback2 Callback, [In] int UserData);
+        [DispId(0xd9), MethodImpl(MethodImplOptions.InternalCall)]
+        void EnableVideoMonitoringMetaData([In] int MonitoringID, [In] bool EnableMetaData);
+        [DispId(0xda), MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        VideoSourcePlayback CreateVideoPlayback([In, MarshalAs(UnmanagedType.Interface)] IVideoSourcePlaybackCallback Callback, [In] int UserData);
+        [DispId(0xdb), MethodImpl(MethodImplOptions.InternalCall)]
+        ExportManagerResultEnum ExportToAviFileAsync([In] DateTime StartTime, [In] DateTime EndTime, [In, MarshalAs(UnmanagedType.BStr)] string TargetFileName, [In, MarshalAs(UnmanagedType.Interface)] IExportManagerCallback Callback);
+    }
+
+    /// <summary>
+    /// Callback interfaces are IUnknown-based, so the native side calls them through the vtable;
+    /// method order here must match the native layout exactly.
+    /// </summary>
+    [ComImport, InterfaceType(ComInterfaceType.InterfaceIsIUnknown), Guid("4B21FCF7-90B9-411F-B278-32966F68992E")]
+    public interface IVideoSourceMonitoringCallback
+    {
+        /// <summary>
+        /// Called from the native side once per received frame.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        void OnVideoReceived([In, MarshalAs(UnmanagedType.Interface)] VideoFrame VideoFrame);
+    }
+
+    [ComImport, Guid("8CB79D1A-B269-4736-B306-D363FCA609F4"), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
+    public interface IVideoSourceMonitoringCallback2
+    {
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        void OnVideoReceived([In, MarshalAs(UnmanagedType.Interface)] VideoFrame VideoFrame, [In] int UserData);
+    }
+
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("0019E787-088F-4895-B6DF-AD112890C077")]
+    public interface IVideoSourcePlayback
+    {
+        [DispId(0xc9), MethodImpl(MethodImplOptions.InternalCall)]
+        void Start([In] DateTime StartTime);
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0xca)]
+        void Stop();
+    }
+
+    [ComImport, Guid("0E0B46FE-62D3-410A-96CB-7EA0A312AAF2"), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
+    public interface IVideoSourcePlaybackCallback
+    {
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        void OnPlaybackVideoReceived([In, MarshalAs(UnmanagedType.Interface)] PlaybackVideoFrame VideoFrame, [In] int UserData);
+    }
+
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("DB3BF08A-2F98-4539-9B5C-B10B1ECF2497")]
+    public interface IVideoSources
+    {
+        [DispId(0xc9)]
+        int Count { [MethodImpl(MethodImplOptions.InternalCall), DispId(0xc9)] get; }
+        /// <summary>
+        /// Indexed getter; Index runs from 0 to Count minus one.
+        /// </summary>
+        [DispId(0xca), MethodImpl(MethodImplOptions.InternalCall), SpecialName]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        VideoSource get_VideoSource([In] int Index);
+        [DispId(0xcb), MethodImpl(MethodImplOptions.InternalCall), SpecialName]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        VideoSource get_VideoSourceByID([In] ref Guid VideoSourceID);
+    }
+
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("45733931-6E86-4806-AA1A-590A00415A90")]
+    public interface IViewManager
+    {
+        [DispId(0xc9), MethodImpl(MethodImplOptions.InternalCall)]
+        int GetViewCount();
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0xca)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        string GetViewName([In] int Index, out Guid ViewID);
+        [DispId(0xcb), MethodImpl(MethodImplOptions.InternalCall)]
+        void Refresh();
+    }
+
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("4E0615FC-C1FA-48A1-A2D3-3AFB34C4F52B")]
+    public interface IVirtualCoordinateUtils
+    {
+        /// <summary>
+        /// Converts a coordinate from the virtual coordinate space to a pixel position for an image
+        /// of the given width.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0xc9)]
+        int ConvertVirtualToPixel([In] int VirtualCoord, [In] int ImageWidth);
+    }
+
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("B755B393-CADA-4BE1-88D1-1B1C4C5C4729")]
+    public interface IDetector
+    {
+        [DispId(0xc9)]
+        string DisplayName { [MethodImpl(MethodImplOptions.InternalCall), DispId(0xc9)] [return: MarshalAs(UnmanagedType.BStr)] get; }
+        [DispId(0xca)]
+        DetectorLocationType Location { [MethodImpl(MethodImplOptions.InternalCall), DispId(0xca)] get; }
+    }
+
+    /// <summary>
+    /// The event's part that depends on its detector: a licence plate reader hands this in
+    /// IEvent.EventInfo.
+    /// </summary>
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("C3A7C014-CEFC-4047-A96B-3576D55B2ACE")]
+    public interface IEventInfoLicensePlate
+    {
+        [DispId(0xc9)]
+        string LicensePlate { [MethodImpl(MethodImplOptions.InternalCall), DispId(0xc9)] [return: MarshalAs(UnmanagedType.BStr)] get; }
+    }
+
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("4AF54656-EA49-493A-9C6F-2216132194FD")]
+    public interface IEvent
+    {
+        [DispId(0xc9)]
+        DateTime EventTime { [MethodImpl(MethodImplOptions.InternalCall), DispId(0xc9)] get; }
+        [DispId(0xca)]
+        IDetector Detector { [MethodImpl(MethodImplOptions.InternalCall), DispId(0xca)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+        [DispId(0xcb)]
+        string EventMessage { [MethodImpl(MethodImplOptions.InternalCall), DispId(0xcb)] [return: MarshalAs(UnmanagedType.BStr)] get; }
+        [DispId(0xcc)]
+        string SourceName { [MethodImpl(MethodImplOptions.InternalCall), DispId(0xcc)] [return: MarshalAs(UnmanagedType.BStr)] get; }
+        [DispId(0xcd)]
+        EventState EventState { [MethodImpl(MethodImplOptions.InternalCall), DispId(0xcd)] get; }
+        [DispId(0xce)]
+        EventType EventType { [MethodImpl(MethodImplOptions.InternalCall), DispId(0xce)] get; }
+        /// <summary>
+        /// Null for an event without detector-specific data; otherwise an object such as
+        /// IEventInfoLicensePlate.
+        /// </summary>
+        [DispId(0xcf)]
+        object EventInfo { [MethodImpl(MethodImplOptions.InternalCall), DispId(0xcf)] [return: MarshalAs(UnmanagedType.IUnknown)] get; }
+    }
+
+    [ComImport, Guid("4AF54656-EA49-493A-9C6F-2216132194FD")]
+    public interface Event : IEvent
+    {
+    }
+
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("4196A832-154A-4E4A-B6EB-FF2C5CE820B9")]
+    public interface Events
+    {
+    }
+
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("247FAA7D-50AE-47BF-B7D9-EB4645193720")]
+    public interface IPlaybackVideoFrame
+    {
+        [DispId(0xc9)]
+        VideoFrame VideoFrame { [MethodImpl(MethodImplOptions.InternalCall), DispId(0xc9)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+        /// <summary>
+        /// The source the frame was recorded from; the PlaybackManager plays several at once.
+        /// </summary>
+        [DispId(0xca)]
+        VideoSource VideoSource { [MethodImpl(MethodImplOptions.InternalCall), DispId(0xca)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+    }
+
+    [ComImport, Guid("247FAA7D-50AE-47BF-B7D9-EB4645193720")]
+    public interface PlaybackVideoFrame : IPlaybackVideoFrame
+    {
+    }
+
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("51CA04A7-4438-4213-845C-74C65D7CCC2B")]
+    public interface Image
+    {
+    }
+
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("801E8731-F5D5-4E53-BE8A-C4F9CA87D465")]
+    public interface AudioFrame
+    {
+    }
+
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("903968E1-A520-4A04-9CED-161316A42084")]
+    public interface PlaybackAudioFrame
+    {
+    }
+
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("0EF66711-8AF4-4A0C-B70C-4CFB10833851")]
+    public interface Device
+    {
+    }
+
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("E35AB977-0BF2-4BC6-900E-B9FC0583A66E")]
+    public interface __PlaybackEvent
+    {
+    }
+
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("7B5F0E8C-2E6B-4B8C-A698-E9A5676F32B2")]
+    public interface VideoSourceManager
+    {
+        [DispId(0xc9)]
+        VideoSources VideoSources { [MethodImpl(MethodImplOptions.InternalCall), DispId(0xc9)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+    }
+
+    [ComImport, InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FDispatchable), Guid("C8D21AFD-CB3A-46BB-917C-743BB28549E3")]
+    public interface IVideoSourceManagerEvents
+    {
+    }
+
+    /// <summary>
+    /// The managed event side of the outgoing interfaces; the runtime hands subscriptions to the
+    /// EventProvider named here.
+    /// </summary>
+    [ComVisible(false), TypeLibType(TypeLibTypeFlags.FHidden), ComEventInterface(typeof(IVideoSourceManagerEvents), typeof(IVideoSourceManagerEvents_EventProvider))]
+    public interface IVideoSourceManagerEvents_Event
+    {
+    }
+
+    [ComVisible(false), TypeLibType(TypeLibTypeFlags.FHidden), ComEventInterface(typeof(IAlarmManagerEvents), typeof(IAlarmManagerEvents_EventProvider))]
+    public interface IAlarmManagerEvents_Event
+    {
+        event IAlarmManagerEvents_OnEventReceivedEventHandler OnEventReceived;
     }
 }
 #pragma warning restore 1591
