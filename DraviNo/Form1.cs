@@ -318,7 +318,7 @@ namespace DraviNo
 
         public delegate void ShowImageCallback(ref uint ImgHandle);
 
-        public delegate void AddListviewItemCallback(ref string Time, ref string Detector, ref string Message, ref string Source, ref string State, ref string Location);
+        public delegate void AddListviewItemCallback(ref string Time, ref string Detector, ref string Message, ref string Source, ref string Location, ref string State);
 
         public void ShowImage(ref uint ImgHandle)
         {
@@ -351,18 +351,17 @@ namespace DraviNo
             myvideosourcemanager.VideoSources.get_VideoSource(0).StartVideoMonitoring(mycallback);
             myalarmmanager = mysiteconnection.AlarmManager;
         }
-        private void AddItem(ref string Time, ref string Detector, ref string Message, ref string Source, ref string State, ref string Location)
+        private void AddItem(ref string Time, ref string Detector, ref string Message, ref string Source, ref string Location, ref string State)
         {
             var newitem = new ListViewItem();
             newitem.Text = Time;
             newitem.SubItems.Add(Detector);
             newitem.SubItems.Add(Message);
             newitem.SubItems.Add(Source);
-            // The State parameter carries the location text (see myalarmreceived), so this fills
-            // subitem 4, the Location column. Location then fills subitem 5, the State column.
-            // Reordering either side swaps the columns.
-            newitem.SubItems.Add(State);
+            // Subitem 4 is the Location column and subitem 5 the State column, though the State
+            // column is shown first. Reordering either side swaps the columns.
             newitem.SubItems.Add(Location);
+            newitem.SubItems.Add(State);
             try
             {
                 // Index 0 keeps the newest event at the top.
@@ -428,8 +427,7 @@ namespace DraviNo
                 myLocation = "System";
             }
 
-            // Arguments bind to AddItem by position, not name: the fifth element (location) lands
-            // in the parameter named State and the sixth (state) in Location.
+            // Arguments bind to AddItem by position: the location comes before the state.
             MyArray = new object[] {
                 myevent.EventTime.ToString(),
                 myevent.Detector.DisplayName,
